@@ -1,0 +1,14 @@
+namespace GarteTo.Examples.ChartTypes.Thermometer {
+    public partial class SparkleBlack : GarteTo.Examples.Charts.BaseUserControl {
+        public SparkleBlack() {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Opens the chart designer on this sample's embedded thermometer chart.
+        /// </summary>
+        public override void RunDesigner() {
+            chartViewer1.RunDesigner();
+        }
+    }
+}

@@ -1,0 +1,201 @@
+using System;
+using System.Windows.Forms;
+using GarteTo.Instrumentation.Model;
+
+namespace SamplesCenter.Elements
+{
+	/// <summary>
+	/// Sample screen: a property grid edits the "LinearLevel1" element of indicatorWidget1, beside
+	/// a slider-driven sample.
+	/// </summary>
+	public class LinearLevelControl : System.Windows.Forms.UserControl
+	{
+		private ComponentFactory.Krypton.Toolkit.KryptonGroupBox groupBox1;
+		private SamplesCenter.Common.SpecificPropertyGrid propertyGrid1;
+		private System.Windows.Forms.Splitter splitter1;
+		private GarteTo.Instrumentation.Windows.Forms.IndicatorWidget indicatorWidget1;
+		private System.Windows.Forms.Splitter splitter2;
+		/// <summary>
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+		private ComponentFactory.Krypton.Toolkit.KryptonGroupBox groupBox2;
+		private GarteTo.Instrumentation.Windows.Forms.IndicatorWidget widget5;
+		private GarteTo.Framework.Localization.LocalizationProvider lp;
+	
+		public LinearLevelControl()
+		{
+			
+			// This call is required by the Windows.Forms Designer.
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if(components != null)
+				{
+					// components owns lp, so this also releases the localization provider.
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		#region Component Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent() {
+			this.components = new System.ComponentModel.Container();
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(LinearLevelControl));
+			this.groupBox1 = new ComponentFactory.Krypton.Toolkit.KryptonGroupBox();
+			this.indicatorWidget1 = new GarteTo.Instrumentation.Windows.Forms.IndicatorWidget();
+			this.splitter1 = new System.Windows.Forms.Splitter();
+			this.propertyGrid1 = new SamplesCenter.Common.SpecificPropertyGrid();
+			this.splitter2 = new System.Windows.Forms.Splitter();
+			this.groupBox2 = new ComponentFactory.Krypton.Toolkit.KryptonGroupBox();
+			this.widget5 = new GarteTo.Instrumentation.Windows.Forms.IndicatorWidget();
+			this.lp = new GarteTo.Framework.Localization.LocalizationProvider(this.components);
+			this.groupBox1.SuspendLayout();
+			this.groupBox2.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// groupBox1
+			// 
+			this.groupBox1.Panel.Controls.Add(this.indicatorWidget1);
+			this.groupBox1.Panel.Controls.Add(this.splitter1);
+			this.groupBox1.Panel.Controls.Add(this.propertyGrid1);
+			this.groupBox1.Dock = System.Windows.Forms.DockStyle.Left;
+			this.groupBox1.GroupBackStyle = ComponentFactory.Krypton.Toolkit.PaletteBackStyle.TabClient;
+			this.groupBox1.CaptionStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
+			this.lp.SetLocalization(this.groupBox1, new GarteTo.Framework.Localization.LocalizationBindCollection(this.lp, new GarteTo.Framework.Localization.LocalizationBind[] {
+																																										new GarteTo.Framework.Localization.LocalizationBind("Instrumentation.SamplesCenter", "ElementProperties", "Text", "Element properties")}));
+			this.groupBox1.Location = new System.Drawing.Point(0, 0);
+			this.groupBox1.Name = "groupBox1";
+			this.groupBox1.Size = new System.Drawing.Size(408, 596);
+			this.groupBox1.TabIndex = 0;
+			this.groupBox1.TabStop = false;
+			this.groupBox1.Text = "Element properties";
+			// 
+			// indicatorWidget1
+			// 
+			this.indicatorWidget1.Cursor = System.Windows.Forms.Cursors.Default;
+			this.indicatorWidget1.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.indicatorWidget1.InstrumentationStream = ((string)(resources.GetObject("indicatorWidget1.InstrumentationStream")));
+			this.indicatorWidget1.Location = new System.Drawing.Point(3, 16);
+			this.indicatorWidget1.Maximum = 0;
+			this.indicatorWidget1.Minimum = 0;
+			this.indicatorWidget1.Name = "indicatorWidget1";
+			this.indicatorWidget1.Size = new System.Drawing.Size(187, 577);
+			this.indicatorWidget1.StringRegKey = "{CIAAC3AADGAADEAAC3AADIAADJAADJAADBAAA6AACLAADDAAC4AADIAADLAACZAADGAAC3AAAKAACEAACRAACDAACHAACOAA}";
+			this.indicatorWidget1.TabIndex = 4;
+			// 
+			// splitter1
+			// 
+			this.splitter1.Dock = System.Windows.Forms.DockStyle.Right;
+			this.lp.SetLocalization(this.splitter1, new GarteTo.Framework.Localization.LocalizationBindCollection(this.lp, new GarteTo.Framework.Localization.LocalizationBind[0]));
+			this.splitter1.Location = new System.Drawing.Point(190, 16);
+			this.splitter1.Name = "splitter1";
+			this.splitter1.Size = new System.Drawing.Size(3, 577);
+			this.splitter1.TabIndex = 3;
+			this.splitter1.TabStop = false;
+			// 
+			// propertyGrid1
+			// 
+			this.propertyGrid1.Dock = System.Windows.Forms.DockStyle.Right;
+			this.propertyGrid1.LineColor = System.Drawing.SystemColors.ScrollBar;
+			this.lp.SetLocalization(this.propertyGrid1, new GarteTo.Framework.Localization.LocalizationBindCollection(this.lp, new GarteTo.Framework.Localization.LocalizationBind[0]));
+			this.propertyGrid1.Location = new System.Drawing.Point(193, 16);
+			this.propertyGrid1.Name = "propertyGrid1";
+			this.propertyGrid1.Size = new System.Drawing.Size(212, 577);
+			this.propertyGrid1.TabIndex = 2;
+			this.propertyGrid1.ToolbarVisible = false;
+			this.propertyGrid1.FilterProperty += new SamplesCenter.Common.FilterPropertyEventHandler(this.propertyGrid1_FilterProperty_1);
+			// 
+			// splitter2
+			// 
+			this.lp.SetLocalization(this.splitter2, new GarteTo.Framework.Localization.LocalizationBindCollection(this.lp, new GarteTo.Framework.Localization.LocalizationBind[0]));
+			this.splitter2.Location = new System.Drawing.Point(408, 0);
+			this.splitter2.Name = "splitter2";
+			this.splitter2.Size = new System.Drawing.Size(3, 596);
+			this.splitter2.TabIndex = 1;
+			this.splitter2.TabStop = false;
+			// 
+			// groupBox2
+			// 
+			this.groupBox2.Panel.Controls.Add(this.widget5);
+			this.groupBox2.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.groupBox2.GroupBackStyle = ComponentFactory.Krypton.Toolkit.PaletteBackStyle.TabClient;
+			this.groupBox2.CaptionStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalControl;
+			this.lp.SetLocalization(this.groupBox2, new GarteTo.Framework.Localization.LocalizationBindCollection(this.lp, new GarteTo.Framework.Localization.LocalizationBind[] {
+																																										   new GarteTo.Framework.Localization.LocalizationBind("Instrumentation.SamplesCenter", "Sample", "Text", "Sample")}));
+			this.groupBox2.Location = new System.Drawing.Point(411, 0);
+			this.groupBox2.Name = "groupBox2";
+			this.groupBox2.Size = new System.Drawing.Size(277, 596);
+			this.groupBox2.TabIndex = 2;
+			this.groupBox2.TabStop = false;
+			this.groupBox2.Text = "Sample";
+			// 
+			// widget5
+			// 
+			this.widget5.Cursor = System.Windows.Forms.Cursors.Default;
+			this.widget5.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.widget5.Increment = 1;
+			this.widget5.InstrumentationStream = ((string)(resources.GetObject("widget5.InstrumentationStream")));
+			this.widget5.Location = new System.Drawing.Point(3, 16);
+			this.widget5.Maximum = 100;
+			this.widget5.Minimum = 0;
+			this.widget5.Name = "widget5";
+			this.widget5.Size = new System.Drawing.Size(271, 577);
+			this.widget5.SliderName = "Slider1";
+			this.widget5.StringRegKey = "{CIAAC3AADGAADEAAC3AADIAADJAADJAADBAAA6AACLAADDAAC4AADIAADLAACZAADGAAC3AAAKAACEAACRAACDAACHAACOAA}";
+			this.widget5.TabIndex = 11;
+			this.widget5.Value = 64.56692913385827;
+			// 
+			// LinearLevelControl
+			// 
+			this.lp.SetLocalization(this.lp, new GarteTo.Framework.Localization.LocalizationBindCollection(this.lp, new GarteTo.Framework.Localization.LocalizationBind[0]));
+			this.Controls.Add(this.groupBox2);
+			this.Controls.Add(this.splitter2);
+			this.Controls.Add(this.groupBox1);
+			this.lp.SetLocalization(this, new GarteTo.Framework.Localization.LocalizationBindCollection(this.lp, new GarteTo.Framework.Localization.LocalizationBind[0]));
+			this.Name = "LinearLevelControl";
+			this.Size = new System.Drawing.Size(688, 596);
+			this.Padding = new System.Windows.Forms.Padding(5, 0, 5, 5);
+			this.Load += new System.EventHandler(this.LinearLevelControl_Load);
+			this.groupBox1.ResumeLayout(false);
+			this.groupBox2.ResumeLayout(false);
+			this.ResumeLayout(false);
+		}
+		#endregion
+		
+		protected override void OnLoad(EventArgs e)
+		{
+			// base.OnLoad raises Load, so the grid gets its element before captions are localized.
+			base.OnLoad (e);
+			this.lp.Localize();
+		}
+		
+
+		private void LinearLevelControl_Load(object sender, System.EventArgs e)
+		{
+			// This name must match an element in indicatorWidget1's stored instrument.
+			this.propertyGrid1.SelectedObject = this.indicatorWidget1.Instrument.GetByName("LinearLevel1");
+		}
+
+		private void propertyGrid1_FilterProperty_1(object sender, SamplesCenter.Common.FilterPropertyEvantArgs e)
+		{
+			// Hides these six members from the grid; every other property is listed.
+			e.Include = e.PropertyDescriptor.Name != "Name" && e.PropertyDescriptor.Name != "Visible" 
+				&& e.PropertyDescriptor.Name != "Style" && e.PropertyDescriptor.Name != "BreakEventsBubbling"
+				&& e.PropertyDescriptor.Name != "RecalculateAll" && e.PropertyDescriptor.Name != "Active";
+		}
+
+	}
+}

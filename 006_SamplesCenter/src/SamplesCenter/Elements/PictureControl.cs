@@ -1,0 +1,41 @@
+using System;
+using System.Windows.Forms;
+
+
+namespace SamplesCenter.Elements
+{
+    public partial class PictureControl : UserControl
+    {
+        public PictureControl()
+        {
+            InitializeComponent();
+        }
+
+        private void PictureControl_Load(object sender, EventArgs e)
+        {
+            propertyGrid1.SelectedObject = indicatorWidget1.Instrument.GetByName("Picture1");
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            lp.Localize();
+        }
+
+        private void propertyGrid1_FilterProperty_1(object sender, SamplesCenter.Common.FilterPropertyEvantArgs e)
+        {
+            e.Include = !((e.PropertyDescriptor.Name == "Name") || (e.PropertyDescriptor.Name == "Visible") ||
+                          (e.PropertyDescriptor.Name == "Style") || (e.PropertyDescriptor.Name == "BreakEventsBubbling") ||
+                          (e.PropertyDescriptor.Name == "RecalculateAll") || (e.PropertyDescriptor.Name == "Active"));
+        }
+    }
+}

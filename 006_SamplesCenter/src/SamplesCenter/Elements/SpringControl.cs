@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+using GarteTo.Instrumentation.Model;
+
+namespace SamplesCenter.Elements
+{
+    public partial class SpringControl : UserControl
+    {
+    }
+}
