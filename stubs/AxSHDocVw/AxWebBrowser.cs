@@ -25,9 +25,16 @@ namespace AxSHDocVw
 			}
 			catch (Exception)
 			{
+			}
+			// A host browser that took no page (Mono's has no engine) counts as a failed navigation.
+			if (Url == null)
+			{
 				NavigateError?.Invoke(this, new DWebBrowserEvents2_NavigateErrorEvent());
 			}
 		}
+
+		// WebBrowser refuses Enabled; the ActiveX control only keeps it.
+		public new bool Enabled { get; set; } = true;
 
 		public void BeginInit() { }
 

@@ -122,13 +122,23 @@ namespace ComponentFactory.Krypton.Toolkit
 	public class KryptonManager : Component
 	{
 		static KryptonPalette globalPalette;
+		static bool raising;
 		public static event EventHandler GlobalPaletteChanged;
 		public KryptonManager() { }
 		public KryptonManager(IContainer container) { container.Add(this); }
 		public KryptonPalette GlobalPalette
 		{
 			get { return globalPalette; }
-			set { if (globalPalette == value) return; globalPalette = value; GlobalPaletteChanged?.Invoke(this, EventArgs.Empty); }
+			set
+			{
+				if (globalPalette == value) return;
+				globalPalette = value;
+				// A handler that sets the palette again while the event is raised only stores it.
+				if (raising) return;
+				raising = true;
+				try { GlobalPaletteChanged?.Invoke(this, EventArgs.Empty); }
+				finally { raising = false; }
+			}
 		}
 		public PaletteModeManager GlobalPaletteMode { get; set; }
 	}

@@ -42,6 +42,15 @@ namespace SamplesCenter
 		{
 			InitializeComponent();
 
+			string[] texts = { "Run designer", "Language", "Close" };
+			EventHandler[] handlers = { button1_Click, languageButton_Click, closeButton_Click };
+			for ( int i = 0; i < handlers.Length; i++ )
+			{
+				KryptonButton button = new KryptonButton { Text = texts[i], Anchor = alvoliaLinkButton.Anchor, Bounds = new Rectangle( 412 + 100 * i, 21, 90, 33 ) };
+				button.Click += handlers[i];
+				panel1.Controls.Add( button );
+			}
+
             // Whenever the global palette is replaced from elsewhere, the handler puts this form's
             // custom palette back, so the designer-configured look always wins.
             KryptonManager.GlobalPaletteChanged += new System.EventHandler(KryptonManager_GlobalPaletteChanged);
@@ -133,6 +142,7 @@ namespace SamplesCenter
         private void InitTreeView()
         {
             elementsTreeView.Nodes.Clear();
+            _selectableNodes.Clear();
 
             TreeNode instrumentsNode = AddNode(
                 Language.CurrentLanguage.GetString("Instrumentation.SamplesCenter", "Instruments", "Instruments"),
