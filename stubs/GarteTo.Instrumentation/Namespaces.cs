@@ -1,0 +1,23 @@
+// Stand-in for GarteTo.Instrumentation namespaces the project's files only name in using lines (they hold nothing the code calls).
+namespace GarteTo.Instrumentation { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Annotations { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Binding { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Design { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Drawing { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Filters { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Model.Categorized { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Model.Data { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Model.Elements { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Model.Location { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Model.Options { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Model.Primitives { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Model.Scales { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Model.Scales.Tickers { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Model.Serialization { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Model.Special { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Model.Styles { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Model.Widgets { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.View.Widgets { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Windows.Forms.Design { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Windows.Forms.Design.Common { static class NamespaceMarker { } }
+namespace GarteTo.Instrumentation.Windows.Forms.Design.Data { static class NamespaceMarker { } }
