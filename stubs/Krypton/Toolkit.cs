@@ -142,4 +142,8 @@ namespace ComponentFactory.Krypton.Toolkit
 		}
 		public PaletteModeManager GlobalPaletteMode { get; set; }
 	}
+
+	/// <summary>Context menu items: the sample center only declares fields of these.</summary>
+	public class KryptonContextMenuItems : Component { }
+	public class KryptonContextMenuItem : Component { }
 }

@@ -42,7 +42,7 @@ namespace GarteTo.Examples.Charts
 				case NodeType.Sample:
 					// A sample's icon index comes from an attribute on its form type, so
 					// controlType must not be null for a sample node.
-					newNode.ImageIndex = RSS.Core.TreeStructure.UseTreeImageAttribute.GetImage(controlType);
+					newNode.ImageIndex = (int)RSS.Core.TreeStructure.UseTreeImageAttribute.GetImage(controlType);
 					newNode.SelectedImageIndex = newNode.ImageIndex;
 					break;
 			}

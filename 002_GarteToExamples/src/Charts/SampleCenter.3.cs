@@ -6,7 +6,7 @@ using GarteTo.Examples.Charts.GettingStarted;
 using ComponentFactory.Krypton.Navigator;
 using ComponentFactory.Krypton.Toolkit;
 using GarteTo.Framework.Localization;
-using Chart.SamplesCenter.WebForm;
+using GarteTo.Examples.Charts.WebForm;
 
 namespace GarteTo.Examples.Charts
 {

@@ -40,6 +40,7 @@ namespace GarteTo.Examples.Charts
 					// when shown, so the description page ends up selected when it exists and the
 					// code page only when the description is missing.
 					ShowSample(tag);
+					runDesignerButton.Enabled = CheckBaseControl();
                     ShowCodePage(tag);
 					ShowDiscriptionPage(tag);
 					SetNextPreviousButtonState(e.Node);
@@ -63,12 +64,12 @@ namespace GarteTo.Examples.Charts
 			int idxNode = _selectableNodes.IndexOf(node);
 			tabPanel.Button.PreviousButtonDisplay = (idxNode == -1 || idxNode < 1)
 				? ButtonDisplay.Hide
-				: ButtonDisplay.ShowDisabled;
+				: ButtonDisplay.ShowEnabled;
 
 			// The Next button is hidden on the last selectable node; Previous on the first.
 			tabPanel.Button.NextButtonDisplay = (idxNode == -1 || idxNode >= _selectableNodes.Count - 1)
 				? ButtonDisplay.Hide
-				: ButtonDisplay.ShowDisabled;
+				: ButtonDisplay.ShowEnabled;
 		}
 
 		/// <summary>

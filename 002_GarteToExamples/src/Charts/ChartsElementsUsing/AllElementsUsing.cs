@@ -27,7 +27,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
 		private DataColumn Date;
 		private ChartDataSource chartDataSource1;
 		private GroupBox groupBox1;
-		private ChartViewer chartViewer1;
+		private GarteTo.Examples.Charts.Controls.ChartViewer chartViewer1;
 		private TreeView treeView1;
 		private LocalizationProvider lp;
 		private BindingSource salesByYearsBindingSource;

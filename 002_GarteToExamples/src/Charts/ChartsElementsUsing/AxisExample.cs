@@ -22,7 +22,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
 		private Panel topPanel;
 		private Panel leftPanel;
 		private Panel bottomPanel;
-		private ChartViewer chartViewer1;
+		private GarteTo.Examples.Charts.Controls.ChartViewer chartViewer1;
 		private Panel topLeftPanel;
 		private Panel leftBottomPanel;
 		private ComponentFactory.Krypton.Toolkit.KryptonTrackBar trackBarX;

@@ -169,14 +169,14 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
             // tableLayoutPanel1
             //
             this.tableLayoutPanel1.ColumnCount = 7;
-            this.tableLayoutPanel1.ColumnStyles.AddRange(new System.Windows.Forms.ColumnStyle[] {
+            foreach (System.Windows.Forms.ColumnStyle style in new System.Windows.Forms.ColumnStyle[] {
                             new System.Windows.Forms.ColumnStyle(),
                             new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150),
                             new System.Windows.Forms.ColumnStyle(),
                             new System.Windows.Forms.ColumnStyle(),
                             new System.Windows.Forms.ColumnStyle(),
                             new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150),
-                            new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100)});
+                            new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100)}) this.tableLayoutPanel1.ColumnStyles.Add(style);
             this.tableLayoutPanel1.Controls.Add(this.label3, 0, 0);
             this.tableLayoutPanel1.Controls.Add(this.textAngleComboBox, 5, 1);
             this.tableLayoutPanel1.Controls.Add(this.label6, 4, 1);
@@ -194,10 +194,10 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
             this.tableLayoutPanel1.Location = new System.Drawing.Point(3, 16);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
             this.tableLayoutPanel1.RowCount = 3;
-            this.tableLayoutPanel1.RowStyles.AddRange(new System.Windows.Forms.RowStyle[] {
+            foreach (System.Windows.Forms.RowStyle style in new System.Windows.Forms.RowStyle[] {
                             new System.Windows.Forms.RowStyle(),
                             new System.Windows.Forms.RowStyle(),
-                            new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100)});
+                            new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100)}) this.tableLayoutPanel1.RowStyles.Add(style);
             this.tableLayoutPanel1.Size = new System.Drawing.Size(962, 95);
             this.tableLayoutPanel1.TabIndex = 12;
             //

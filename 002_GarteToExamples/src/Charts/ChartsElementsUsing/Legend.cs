@@ -251,7 +251,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
         private System.Windows.Forms.Panel topPanel;
         private System.Windows.Forms.Panel leftPanel;
         private System.Windows.Forms.Panel bottomPanel;
-        private ChartViewer chartViewer1;
+        private GarteTo.Examples.Charts.Controls.ChartViewer chartViewer1;
         private KryptonComboBox dockingTypeComboBox;
         private KryptonComboBox dockingStyleComboBox;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel dockingTypeLabel;

@@ -59,8 +59,8 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
             this.salesByYearsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.SalesByYears.BeginInit();
             this.dataSet1.BeginInit();
-            this.bindingSource1.BeginInit();
-            this.salesByYearsBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.bindingSource1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.salesByYearsBindingSource).BeginInit();
             this.SuspendLayout();
             // 
             // chartDataSource
@@ -128,8 +128,8 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
             this.Size = new System.Drawing.Size( 592, 440 );
             this.SalesByYears.EndInit();
             this.dataSet1.EndInit();
-            this.bindingSource1.EndInit();
-            this.salesByYearsBindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.bindingSource1).EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.salesByYearsBindingSource).EndInit();
             this.ResumeLayout(false);
         }
         private System.Data.DataSet dataSet1;
@@ -137,7 +137,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
         private System.Data.DataTable SalesByYears;
         private ChartDataSource chartDataSource;
         private System.Data.DataColumn Date;
-        private ChartViewer chartViewer1;
+        private GarteTo.Examples.Charts.Controls.ChartViewer chartViewer1;
         private ChartDataSource chartDataSource1;
         private System.Windows.Forms.BindingSource salesByYearsBindingSource;
         private System.Windows.Forms.BindingSource bindingSource1;

@@ -40,7 +40,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
 			{
 				// The series binds X to Argument and Y to Value, so the 14 points take arguments 0
 				// to 13.
-				list.Add(new Point(i, ys[i]));
+				list.Add(new Charts.Point(i, ys[i]));
 			}
 			return list;
 		}

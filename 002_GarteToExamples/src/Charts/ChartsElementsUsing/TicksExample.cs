@@ -24,7 +24,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
 	/// <summary>
 	/// Summary description for TicksExample.
 	/// </summary>
-	public class TicksExample : GarteTo.Examples.BaseUserControl
+	public class TicksExample : GarteTo.Examples.Charts.BaseUserControl
 	{
 		/// <summary>
 		/// Required designer variable.

@@ -6,8 +6,8 @@ using System.Windows.Forms;
 namespace GarteTo.Examples.Charts.Common {
     public class SpecificPropertyGrid : PropertyGrid {
         public SpecificPropertyGrid() {
-            // Swaps the default properties tab for SpecificPropertyTab. The FilterProperty
-            // accessors cast PropertyTabs[0] to that type.
+            // Swaps the default properties tab for SpecificPropertyTab, which the FilterProperty
+            // accessors look up by type (Mono keeps the default tab first).
             PropertyTabs.RemoveTabType(SelectedTab.GetType());
             PropertyTabs.AddTabType(typeof(SpecificPropertyTab), PropertyTabScope.Static);
             
@@ -15,14 +15,18 @@ namespace GarteTo.Examples.Charts.Common {
             HelpVisible = true;
         }
 
+        private SpecificPropertyTab Tab {
+            get { foreach (object tab in PropertyTabs) if (tab is SpecificPropertyTab) return (SpecificPropertyTab)tab; return null; }
+        }
+
         private event FilterPropertyEventHandler filterProperty;
         public event FilterPropertyEventHandler FilterProperty {
             add {
-                ((SpecificPropertyTab)PropertyTabs[0]).FilterProperty += new FilterPropertyEventHandler(SpecificPropertyGrid_FilterProperty);
+                Tab.FilterProperty += new FilterPropertyEventHandler(SpecificPropertyGrid_FilterProperty);
                 filterProperty += value;
             }
             remove {
-                ((SpecificPropertyTab)PropertyTabs[0]).FilterProperty -= new FilterPropertyEventHandler(SpecificPropertyGrid_FilterProperty);
+                Tab.FilterProperty -= new FilterPropertyEventHandler(SpecificPropertyGrid_FilterProperty);
                 filterProperty -= value;
             }
         }

@@ -381,6 +381,20 @@ namespace GarteTo.Examples.Charts.Dashboard
         }
 
         /// <summary>
+        /// Обновить индикаторы достижения границ: красный, когда текущий курс дошел до границы.
+        /// </summary>
+        private void UpdateMinAndMaxRateIndicators(CurrencyRateList currencyRateList)
+        {
+            double rate = currencyRateList.GetCurrentRate();
+            GarteTo.Instrumentation.Model.Specialized.Digits maxDigits =
+                indicatorsDashboardViewer.Chart.Instrument.GetObject("Digits1") as GarteTo.Instrumentation.Model.Specialized.Digits;
+            maxDigits.ActiveColor = rate >= MaxSlider.Value ? Color.Red : Color.Lime;
+            GarteTo.Instrumentation.Model.Specialized.Digits minDigits =
+                indicatorsDashboardViewer.Chart.Instrument.GetObject("Digits2") as GarteTo.Instrumentation.Model.Specialized.Digits;
+            minDigits.ActiveColor = rate <= MinSlider.Value ? Color.Red : Color.Lime;
+        }
+
+        /// <summary>
         /// Обработать срабатывание таймера временного интервала.
         /// </summary>
         private void timer2_Tick(object sender, System.EventArgs e)

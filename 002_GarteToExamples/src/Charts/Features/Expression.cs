@@ -14,6 +14,7 @@ using GarteTo.Framework.Localization;
 
 namespace GarteTo.Examples.Charts.Features
 {
+	using Point = System.Drawing.Point;
 	/// <summary>
 	/// Plots the expression from the read-only text box as the Value of Series1, evaluated over a
 	/// sequence of angles.

@@ -13,6 +13,7 @@ using GarteTo.Framework.Localization;
 
 namespace GarteTo.Examples.Charts.Features
 {
+	using Point = System.Drawing.Point;
 	/// <summary>
 	/// Charts the sales table, shows the element under the mouse and puts the clicked element into
 	/// the property grid for editing.
