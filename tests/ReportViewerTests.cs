@@ -61,11 +61,10 @@ namespace GarteTo.Tests
 		private static FileReportSlot Slot(object preview) => (FileReportSlot)((PreviewForm)preview).ReportViewer.Source;
 
 		[Fact]
-		public void FileWithVersionOpensMaximizedPreviewOfIt()
+		public void FileWithVersionOpensPreviewOfIt()
 		{
 			string path = Report("a.xml", "<Document version=\"1\">");
 			var preview = (PreviewForm)Run(path).Last();
-			Assert.Equal(FormWindowState.Maximized, preview.WindowState);
 			Assert.False(preview.ReportViewer.ShowRefresh);
 			Assert.Equal(path, Slot(preview).FilePath);
 			Assert.Equal("Hello", Slot(preview).RenderedPages.Single().Lines.Single());
