@@ -229,7 +229,7 @@ namespace GarteTo.Instrumentation.Model
 	{
 		[Category("Appearance")] public BevelType Type { get; set; } = BevelType.None;
 		[Category("Appearance")] public double Width { get; set; } = 8;
-		[Category("Appearance")] public Color Color { get; set; } = Color.Silver;
+		[Category("Appearance")] public Color Color { get; set; } = Color.Gray;
 		[Category("Appearance")] public double Radius { get; set; }
 		[Category("Appearance")] public bool IsImmutable { get; set; }
 		public override string ToString() { return Type.ToString(); }
@@ -273,8 +273,22 @@ namespace GarteTo.Instrumentation.Model
 				if (BackColor.A > 0) using (Brush b = new SolidBrush(BackColor)) g.FillPath(b, path);
 				if (Bevel.Type != BevelType.None && Bevel.Width > 0)
 				{
-					Color c = Bevel.Type == BevelType.Raised ? System.Windows.Forms.ControlPaint.Light(Bevel.Color) : Bevel.Type == BevelType.Lowered ? System.Windows.Forms.ControlPaint.Dark(Bevel.Color) : Bevel.Color;
-					using (Pen pen = new Pen(c, (float)Bevel.Width) { Alignment = PenAlignment.Inset }) g.DrawPath(pen, path);
+					Color light = System.Windows.Forms.ControlPaint.Light(Bevel.Color), dark = System.Windows.Forms.ControlPaint.Dark(Bevel.Color);
+					Color outer = Bevel.Type == BevelType.Raised ? light : Bevel.Type == BevelType.Lowered ? dark : Bevel.Color;
+					Color inner = Bevel.Type == BevelType.Raised ? dark : Bevel.Type == BevelType.Lowered ? light : Bevel.Color;
+					using (Pen pen = new Pen(outer, (float)Bevel.Width) { Alignment = PenAlignment.Inset }) g.DrawPath(pen, path);
+					using (Pen pen = new Pen(inner, (float)Bevel.Width / 2) { Alignment = PenAlignment.Inset })
+					using (GraphicsPath p = (GraphicsPath)path.Clone())
+					using (Matrix m = new Matrix())
+					{
+						RectangleF r = path.GetBounds();
+						float k = (float)Bevel.Width / 2;
+						m.Translate(r.X + k, r.Y + k);
+						m.Scale((r.Width - 2 * k) / r.Width, (r.Height - 2 * k) / r.Height);
+						m.Translate(-r.X, -r.Y);
+						p.Transform(m);
+						g.DrawPath(pen, p);
+					}
 				}
 			}
 			foreach (Element e in Elements) { e.parent = this; if (e.Visible) e.Draw(g); }
