@@ -29,16 +29,20 @@ namespace GarteTo.Charts.Windows.Forms
 		public object DataSource { get; set; }
 		public string DataSourceName { get; set; }
 
-		/// <summary>The items of a data source: a table's rows (a data set's, through binding sources: the member table, else the first), a list source's list, or the enumerable itself.</summary>
+		/// <summary>The items of a data source: a table's rows (a data set's, through binding sources: the member table, else the first; those
+		/// their Filter keeps), a list source's list, or the enumerable itself.</summary>
 		internal static IEnumerable Items(object source)
 		{
-			string member = null;
+			string member = null, filter = null;
 			object root = source;
 			for (; root is BindingSource; root = ((BindingSource)root).DataSource)
+			{
 				if (member == null && !string.IsNullOrEmpty(((BindingSource)root).DataMember)) member = ((BindingSource)root).DataMember;
+				if (filter == null && !string.IsNullOrEmpty(((BindingSource)root).Filter)) filter = ((BindingSource)root).Filter;
+			}
 			DataSet set = root as DataSet;
 			if (set != null) root = member != null && set.Tables.Contains(member) ? set.Tables[member] : set.Tables.Count > 0 ? set.Tables[0] : null;
-			if (root is DataTable) return ((DataTable)root).DefaultView;
+			if (root is DataTable) return filter == null ? ((DataTable)root).DefaultView : new DataView((DataTable)root, filter, null, DataViewRowState.CurrentRows);
 			if (source is IListSource && !(source is IEnumerable)) return ((IListSource)source).GetList();
 			return source as IEnumerable;
 		}
@@ -199,8 +203,36 @@ namespace GarteTo.Charts.Windows.Forms
 		}
 	}
 
-	/// <summary>A chart viewer for dashboards: charts and instrument elements (scales, sliders, digits) in one model.</summary>
+	/// <summary>A chart viewer for dashboards: charts and instrument elements (scales, sliders, digits) in one model; a slider pressed with
+	/// the left button follows the pointer along its guide.</summary>
 	public class DashboardViewer : ChartViewer
 	{
+		SliderBase dragged;
+
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			dragged = null;
+			if (e.Button == MouseButtons.Left)
+				for (Element x = ((Widget)this).GetElementAt(e.X, e.Y); x != null && dragged == null; x = x.Parent) dragged = x as SliderBase;
+			Drag(e);
+			base.OnMouseDown(e);
+		}
+
+		protected override void OnMouseMove(MouseEventArgs e) { if (e.Button == MouseButtons.Left) Drag(e); base.OnMouseMove(e); }
+
+		protected override void OnMouseUp(MouseEventArgs e) { Drag(e); dragged = null; base.OnMouseUp(e); }
+
+		/// <summary>Sets the dragged slider to the value of its scale nearest the pointer.</summary>
+		void Drag(MouseEventArgs e)
+		{
+			Scale scale = dragged?.Parent as Scale;
+			Guide guide = scale?.Parent as Guide;
+			if (guide == null) return;
+			Vector p = new Vector((e.X - (Width - Chart.Size.Width * ZoomScale) / 2) / ZoomScale, (e.Y - (Height - Chart.Size.Height * ZoomScale) / 2) / ZoomScale);
+			Vector d = guide.EndPoint - guide.StartPoint, q = p - guide.StartPoint;
+			double l2 = d.X * d.X + d.Y * d.Y, t = l2 == 0 ? 0 : Math.Max(0, Math.Min(1, (q.X * d.X + q.Y * d.Y) / l2));
+			dragged.Value = scale.Minimum + t * (scale.Maximum - scale.Minimum);
+			Invalidate();
+		}
 	}
 }
