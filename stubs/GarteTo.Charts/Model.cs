@@ -204,7 +204,9 @@ namespace GarteTo.Charts
 		public string SeriesSplitter { get; set; }
 		public SortingType SeriesSortingType { get; set; }
 		/// <summary>Orders the values by Sort (an expression; the value when empty).</summary>
-		public SortingType SortingType { get; set; }
+		public SortingType SortingType { get { return sortingType; } set { sortingType = value; if (read != null) Arrange(); } }
+		SortingType sortingType;
+		List<KeyValuePair<object, SeriesValue>> read;
 		public string Sort { get; set; }
 		/// <summary>Joins the values of one argument (and group) into one.</summary>
 		public AggregationType Aggregation { get; set; }
@@ -230,7 +232,7 @@ namespace GarteTo.Charts
 				string member = path[k];
 				rows = rows.SelectMany(r => ((r.Get(member) as IEnumerable) ?? new object[0]).Cast<object>().Select(c => new Row(c, r))).ToList();
 			}
-			List<KeyValuePair<object, SeriesValue>> read = new List<KeyValuePair<object, SeriesValue>>();
+			read = new List<KeyValuePair<object, SeriesValue>>();
 			foreach (Row r in rows)
 			{
 				SeriesValue v = new SeriesValue { Argument = read.Count.ToString(CultureInfo.InvariantCulture) };
@@ -245,6 +247,12 @@ namespace GarteTo.Charts
 				if (!string.IsNullOrEmpty(SeriesSplitter)) v.Group = Text(r.Eval(SeriesSplitter));
 				read.Add(new KeyValuePair<object, SeriesValue>(string.IsNullOrEmpty(Sort) ? v.Value : r.Eval(Sort), v));
 			}
+			Arrange();
+		}
+
+		/// <summary>The values read, ordered by SortingType and aggregated.</summary>
+		void Arrange()
+		{
 			IEnumerable<SeriesValue> values = (SortingType == SortingType.Ascending ? read.OrderBy(x => x.Key, Comparer<object>.Default)
 				: SortingType == SortingType.Descending ? read.OrderByDescending(x => x.Key, Comparer<object>.Default) : (IEnumerable<KeyValuePair<object, SeriesValue>>)read).Select(x => x.Value);
 			if (Aggregation != AggregationType.None)
@@ -267,7 +275,7 @@ namespace GarteTo.Charts
 
 		internal static string Text(object x)
 		{
-			return x is DateTime ? ((DateTime)x).ToString("d", CultureInfo.InvariantCulture) : Convert.ToString(x, CultureInfo.InvariantCulture);
+			return x is DateTime ? ((DateTime)x).ToString(((DateTime)x).TimeOfDay == TimeSpan.Zero ? "d" : "T", CultureInfo.InvariantCulture) : Convert.ToString(x, CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>A data item; names are its property paths, then its parent item's.</summary>

@@ -227,7 +227,7 @@ namespace GarteTo.Charts.Windows.Forms
 			{
 				AxisInfo cross = infos.FirstOrDefault(i => i.Vertical != a.Vertical);
 				double at = a.Axis.CrossValue.Resolve(cross.Min, cross.Max, cross.Axis.Reverse ? cross.Max : cross.Min);
-				a.Position = cross.Map(at);
+				a.Position = Math.Max(a.Vertical ? plot.Left : plot.Top, Math.Min(a.Vertical ? plot.Right : plot.Bottom, cross.Map(at)));
 			}
 			using (Pen border = new Pen(Color.FromArgb(80, Color.Gray))) g.DrawRectangle(border, plot.X, plot.Y, plot.Width, plot.Height);
 			foreach (AxisInfo a in infos) foreach (GridLines gl in a.Axis.Elements.OfType<GridLines>().Where(x => x.Visible)) DrawGrid(a, gl);
@@ -327,7 +327,7 @@ namespace GarteTo.Charts.Windows.Forms
 				try { text = string.IsNullOrEmpty(vl.Formula) ? v.Value.ToString(vl.Format, CultureInfo.CurrentCulture) : Convert.ToString(Framework.Expressions.Expression.Evaluate(vl.Formula, n => n == "Value" ? (object)v.Value : n == "Argument" ? v.Argument : null), CultureInfo.CurrentCulture); }
 				catch (Exception) { text = v.Value.ToString(vl.Format, CultureInfo.CurrentCulture); }
 				SizeF size = g.MeasureString(text, vl.Font);
-				float dy = inside || vl.Position == LabelsPosition.Center ? 0 : (float)(vl.Distance + size.Height / 2) * (vl.Position == LabelsPosition.Outside ? -1 : 1);
+				float dy = inside || vl.Position == LabelsPosition.Center ? 0 : (float)(vl.Distance + size.Height / 2) * (vl.Position == LabelsPosition.Outside ? -1 : 1) * (v.Value < 0 ? -1 : 1);
 				GraphicsState state = g.Save();
 				g.TranslateTransform(p.X, p.Y + dy);
 				g.RotateTransform(-(float)vl.Angle);
@@ -401,12 +401,12 @@ namespace GarteTo.Charts.Windows.Forms
 				IEnumerable<KeyValuePair<double, string>> texts = custom != null
 					? custom.Labels.Where(x => x.Value >= custom.MinLimit.Resolve(a.Min, a.Max, Math.Min(a.Min, a.Max)) && x.Value <= custom.MaxLimit.Resolve(a.Min, a.Max, Math.Max(a.Min, a.Max))).Select(x => new KeyValuePair<double, string>(x.Value, x.Text))
 					: Steps(a, l.Step, l).Select(v => new KeyValuePair<double, string>(v, a.Categories != null ? (v < a.Categories.Count ? a.Categories[(int)v] : "") : v.ToString(l.Format == "0" && a.Step < 1 ? "0.##" : l.Format, CultureInfo.CurrentCulture)));
-				int side = outward, n = 0;
+				int side = l.Dock == ScaleDocking.Inside ? -outward : outward, n = 0;
 				using (Brush b = new SolidBrush(l.Fill is SolidFill ? ((SolidFill)l.Fill).Color : Color.Black))
 					foreach (KeyValuePair<double, string> t in texts)
 					{
 						SizeF size = g.MeasureString(t.Value, l.Font);
-						float away = labelDistance + (custom != null && n++ % 2 == 1 ? (float)custom.OddLabelsDistance : 0) + (a.Vertical ? size.Width : size.Height) / 2;
+						float away = l.Dock == ScaleDocking.Center ? 0 : labelDistance + (custom != null ? (float)custom.Padding + (n++ % 2 == 1 ? (float)custom.OddLabelsDistance : 0) : 0) + (a.Vertical ? size.Width : size.Height) / 2;
 						PointF p = On(a, t.Key, side * away);
 						GraphicsState state = g.Save();
 						g.TranslateTransform(p.X, p.Y);

@@ -1,4 +1,4 @@
-// Stand-in for GarteTo.Framework.Expressions: a small evaluator (arithmetic, comparisons, logic, parentheses,
+// Stand-in for GarteTo.Framework.Expressions: a small evaluator (arithmetic, & joining texts, comparisons, logic, parentheses,
 // functions, identifiers resolved by the caller), its function registry and a plain expression editor dialog.
 using System;
 using System.Collections.Generic;
@@ -192,15 +192,17 @@ namespace GarteTo.Framework.Expressions
 			}
 		}
 
+		static string Str(object v) { return Convert.ToString(v, CultureInfo.CurrentCulture); }
+
 		static bool IsNumber(object v) { return v is double || v is float || v is int || v is long || v is decimal || v is short || v is byte; }
 
 		object Add()
 		{
 			object left = Mul();
-			for (string op = Peek; Accept("+", "-"); op = Peek)
+			for (string op = Peek; Accept("+", "-", "&"); op = Peek)
 			{
 				object right = Mul();
-				left = op == "+" && (left is string || right is string) ? string.Concat(left, right) : op == "+" ? D(left) + D(right) : (object)(D(left) - D(right));
+				left = op == "&" || op == "+" && (left is string || right is string) ? string.Concat(Str(left), Str(right)) : op == "+" ? D(left) + D(right) : (object)(D(left) - D(right));
 			}
 			return left;
 		}

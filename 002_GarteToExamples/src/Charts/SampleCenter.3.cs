@@ -221,6 +221,11 @@ namespace GarteTo.Examples.Charts
                     Language.CurrentLanguage.GetString("Chart.SamplesCenter","CustomBusinessObjectDescription",
                                                    "This example demonstrates the use of a set of business-objects as a data source."));
 
+            AddNode(Language.CurrentLanguage.GetString("Chart.SamplesCenter","SystemBusinessObject", "System business object"),
+                    typeof(SystemBusinessObject), dataSourcesTypes,
+                    Language.CurrentLanguage.GetString("Chart.SamplesCenter","SystemBusinessObjectDescription",
+                                                   "This example demonstrates the use of system objects, the running processes, as a data source."));
+
             AddNode(Language.CurrentLanguage.GetString("Chart.SamplesCenter","MultiDataSource", "Multi DataSource"),
                     typeof(MultiDataSorcesExample),
                     dataSourcesTypes,
@@ -267,6 +272,11 @@ namespace GarteTo.Examples.Charts
                     dataSourcesBinding,
                     Language.CurrentLanguage.GetString("Chart.SamplesCenter","NestedDataSourceDescription",
                                                    "This example demonstrates work with the nested data source."));
+
+            AddNode(Language.CurrentLanguage.GetString("Chart.SamplesCenter","DataSourceUserControl", "Data source control"),
+                    typeof(DataSourceUserControl), dataSourcesBinding,
+                    Language.CurrentLanguage.GetString("Chart.SamplesCenter","DataSourceUserControlDescription",
+                                                   "This example demonstrates a chart beside the grid of its data source."));
 
             #endregion Data sources sinding
 

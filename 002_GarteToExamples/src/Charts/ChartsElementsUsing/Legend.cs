@@ -301,8 +301,8 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
             // The designer never sets Checked, so it starts false; setting it to true here raises
             // CheckedChanged and pushes series names into the legend.
             showValuesCheckBox.Checked = true;
-            dockingTypeComboBox.SelectedItem = DockingType.Right;
-            dockingStyleComboBox.SelectedItem = DockingStyle.Plain;
+            dockingTypeComboBox.SelectedIndex = Array.IndexOf(Enum.GetNames(typeof(DockingType)), DockingType.Right.ToString());
+            dockingStyleComboBox.SelectedIndex = Array.IndexOf(Enum.GetNames(typeof(DockingStyle)), DockingStyle.Plain.ToString());
         }
 
         /// <summary>
