@@ -155,7 +155,9 @@ namespace GarteTo.Framework.Serialization
 							list.Add(TypeDescriptor.GetConverter(itemType).ConvertFromInvariantString(itemElement.Value));
 							continue;
 						}
-						object item = Activator.CreateInstance(FindType(itemElement.Name.LocalName, itemType));
+						Type type = FindType(itemElement.Name.LocalName, itemType, false);
+						if (type == null) continue;
+						object item = Activator.CreateInstance(type);
 						Read(item, itemElement);
 						list.Add(item);
 					}
@@ -174,7 +176,7 @@ namespace GarteTo.Framework.Serialization
 		}
 
 		/// <summary>The class of this simple name among the loaded GarteTo.* assemblies (then the others), preferring one assignable to baseType.</summary>
-		static Type FindType(string name, Type baseType)
+		static Type FindType(string name, Type baseType, bool required = true)
 		{
 			Type[] found;
 			if (!types.TryGetValue(name, out found) || found.Length == 0)
@@ -185,7 +187,7 @@ namespace GarteTo.Framework.Serialization
 				types[name] = found;
 			}
 			Type type = found.FirstOrDefault(baseType.IsAssignableFrom) ?? found.FirstOrDefault();
-			if (type == null) throw new TypeLoadException("Unknown element " + name);
+			if (type == null && required) throw new TypeLoadException("Unknown element " + name);
 			return type;
 		}
 	}

@@ -323,6 +323,11 @@ namespace GarteTo.Examples.Charts
                     Language.CurrentLanguage.GetString("Chart.SamplesCenter","BevelsDescription",
                                                    "This example demonstartes the use of various frames in the chart."));
 
+            AddNode(Language.CurrentLanguage.GetString("Chart.SamplesCenter","TransparentSeries", "Transparent series"), typeof(TransparentSeries),
+                    advancedFeatures,
+                    Language.CurrentLanguage.GetString("Chart.SamplesCenter","TransparentSeriesDescription",
+                                                   "This example demonstrates semi-transparent series drawn over each other."));
+
             #endregion Advanced features
             
             #region Using DashboardViewer control

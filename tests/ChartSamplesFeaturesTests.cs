@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Concurrent;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using GarteTo.Charts;
+using GarteTo.Examples.Charts;
+using GarteTo.Framework.Localization;
+using Xunit;
+using Expr = GarteTo.Framework.Expressions.Expression;
+
+namespace GarteTo.Tests
+{
+	public class ChartSamplesFeaturesTests
+	{
+		const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+		static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+		static ChartSamplesFeaturesTests()
+		{
+			Thread ui = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); }) { IsBackground = true };
+			ui.SetApartmentState(ApartmentState.STA);
+			ui.Start();
+		}
+
+		static void Ui(Action test)
+		{
+			Exception error = null;
+			using (ManualResetEventSlim done = new ManualResetEventSlim())
+			{
+				work.Add(() => { try { test(); } catch (Exception e) { error = e; } done.Set(); });
+				done.Wait();
+			}
+			if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+		}
+
+		static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+
+		/// <summary>Starts the program's window, opens the sample of this class from the tree and gives it.</summary>
+		static Control Open(SampleCenter form, string type)
+		{
+			TreeView tree = Get<TreeView>(form, "samplesList");
+			TreeNode node = Get<System.Collections.Generic.List<TreeNode>>(form, "_selectableNodes").First(n => ((Type)n.Tag.GetType().GetProperty("ControlType").GetValue(n.Tag, null)).Name == type);
+			tree.SelectedNode = node;
+			Application.DoEvents();
+			return (Control)node.Tag.GetType().GetProperty("Control").GetValue(node.Tag, null);
+		}
+
+		static void WithCenter(Action<SampleCenter> test)
+		{
+			Ui(() =>
+			{
+				Language.CurrentLanguage = new Language();
+				using (SampleCenter form = new SampleCenter()) { form.Show(); Application.DoEvents(); test(form); }
+			});
+		}
+
+		static Chart ChartOf(Control sample) => Get<GarteTo.Charts.Windows.Forms.ChartViewer>(sample, "chartViewer1").Chart;
+
+		[Fact]
+		public void GettingStartedSumsSalesByYear()
+		{
+			WithCenter(form =>
+			{
+				Series s = (Series)ChartOf(Open(form, "GettingStartedControl")).GetByName("Series1");
+				Assert.Equal(new[] { "2003:125", "2004:190", "2005:700", "2006:740" }, s.Values.Select(v => v.Argument + ":" + v.Value));
+			});
+		}
+
+		[Fact]
+		public void ElementSamplesControlsActOnTheirChart()
+		{
+			WithCenter(form =>
+			{
+				Control axes = Open(form, "AxisExample");
+				Get<CheckBox>(axes, "reverseAxisCheckBox").Checked = true;
+				Assert.Equal(AxisDirection.UpDesc, ((Axis)ChartOf(axes).GetByName("AxisX")).Direction);
+
+				Control legend = Open(form, "Legend");
+				Assert.Equal(DockingType.Right, ((GarteTo.Charts.Legend)ChartOf(legend).GetByName("Legend1")).DockingType);
+				Get<ComboBox>(legend, "dockingTypeComboBox").SelectedIndex = 2;
+				Assert.Equal(DockingType.Left, ((GarteTo.Charts.Legend)ChartOf(legend).GetByName("Legend1")).DockingType);
+
+				Control labels = Open(form, "ValueLabelsExample");
+				Get<CheckBox>(labels, "formulaCheckBox").Checked = true;
+				Assert.Equal("Argument & ' ; ' & Value", ((ValueLabels)ChartOf(labels).GetByName("ValueLabels1")).Formula);
+			});
+		}
+
+		[Fact]
+		public void FeatureSamplesComputeExpressionsAndJoinTheTree()
+		{
+			WithCenter(form =>
+			{
+				Control sample = Open(form, "Expression");
+				Series s = (Series)ChartOf(sample).GetByName("Series1");
+				Assert.Equal(Math.Sin(-Math.PI), s.Values[0].Value, 6);
+				Assert.Equal("TransparentSeries", Open(form, "TransparentSeries").GetType().Name);
+				Assert.Equal(2, ((Series)ChartOf(Open(form, "TransparentSeries")).GetByName("Series2")).Values.Count(v => v.Value < 0));
+			});
+		}
+
+		[Fact]
+		public void ExpressionsJoinTextsWithAmpersand()
+		{
+			Assert.Equal("Value = 3", Expr.Evaluate("'Value = ' & Value", n => 3.0));
+			Assert.Equal(7.0, Expr.Evaluate("1 + 2 * 3", null));
+		}
+
+		[Fact]
+		public void ChartStreamRoundTrip()
+		{
+			Ui(() =>
+			{
+				var viewer = new GarteTo.Charts.Windows.Forms.ChartViewer { ChartStream = "<Chart><Elements><Axis Name=\"AxisX\" Reverse=\"true\" /><Series Name=\"S\"><Values><SeriesValue Argument=\"a\" Value=\"2\" /></Values></Series></Elements></Chart>" };
+				var copy = new GarteTo.Charts.Windows.Forms.ChartViewer { ChartStream = viewer.ChartStream };
+				Assert.True(((Axis)copy.Chart.GetByName("AxisX")).Reverse);
+				Assert.Equal(2, ((Series)copy.Chart.GetByName("S")).Values.Single().Value);
+			});
+		}
+	}
+}
