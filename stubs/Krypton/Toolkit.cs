@@ -93,7 +93,12 @@ namespace ComponentFactory.Krypton.Toolkit
 	public class KryptonCheckBox : CheckBox { public KryptonCheckBox() { Values = new ControlValues(this); } public ControlValues Values { get; } public LabelStyle LabelStyle { get; set; } }
 	public class KryptonComboBox : ComboBox, ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
 	public class KryptonListBox : ListBox { }
-	public class KryptonNumericUpDown : NumericUpDown { public new decimal? Value { get { return base.Value; } set { base.Value = value ?? 0; } } }
+	public class KryptonNumericUpDown : NumericUpDown
+	{
+		public new decimal? Value { get { return base.Value; } set { base.Value = value ?? 0; } }
+		// Only held: Mono's NumericUpDown collapses to no height when auto-sized.
+		public new bool AutoSize { get; set; }
+	}
 	public class KryptonTrackBar : TrackBar { public PaletteBackStyle BackStyle { get; set; } public bool DrawBackground { get; set; } }
 
 	/// <summary>A button of a bar; its owner shows Text.</summary>
