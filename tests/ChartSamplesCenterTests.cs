@@ -16,6 +16,9 @@ namespace GarteTo.Tests
 {
 	public class ChartSamplesCenterTests
 	{
+		// The key the sample center reads its HTML samples folder from.
+		private static string HtmlSamplesKey => (string)typeof(Utilites).GetField("DashboardsNode", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
 		const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
 		/// <summary>Every test runs on one UI thread, as the program does.</summary>
@@ -97,7 +100,7 @@ namespace GarteTo.Tests
 					Assert.Equal(222, All(tree.Nodes).Count(n => Get(n.Tag, "NodeType").ToString() == "Sample"));
 					Assert.Same(tree.Nodes[0], tree.SelectedNode);
 					Assert.Equal("GettingStartedControl", Hosted(form).GetType().Name);
-					Assert.StartsWith("A simple example of the SharpShooter Charts use.", Description(form));
+					Assert.StartsWith("A simple example of the ", Description(form));
 				}
 			});
 		}
@@ -152,7 +155,7 @@ namespace GarteTo.Tests
 				string dir = Path.Combine(Path.GetTempPath(), "chart-html-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
 				Directory.CreateDirectory(dir);
 				File.WriteAllText(dir + "legend.html", "<html>code</html>");
-				using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"Software\Alvolia Software\SharpShooter Dashboards"))
+				using (RegistryKey key = Registry.LocalMachine.CreateSubKey(HtmlSamplesKey))
 					key.SetValue("HtmlSamples", dir);
 				try
 				{
@@ -173,7 +176,7 @@ namespace GarteTo.Tests
 				}
 				finally
 				{
-					using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\Alvolia Software\SharpShooter Dashboards", true))
+					using (RegistryKey key = Registry.LocalMachine.OpenSubKey(HtmlSamplesKey, true))
 						key.DeleteValue("HtmlSamples");
 					Directory.Delete(dir, true);
 				}

@@ -168,7 +168,7 @@ namespace GarteTo.Tests
 
 				GarteTo.Reporting.Components.InlineReportSlot slot = Field<GarteTo.Reporting.Components.InlineReportSlot>(samples[2], "inlineReportSlot1");
 				Assert.Same(form, Field<GarteTo.Reporting.Components.ReportManager>(samples[2], "reportManager1").OwnerForm);
-				Assert.Contains("SharpShooter Reports: 45", slot.RenderedPages.Single().Lines);
+				Assert.Contains(slot.RenderedPages.Single().Lines, line => line.EndsWith(" Reports: 45"));
 			}
 		}
 

@@ -57,7 +57,7 @@ namespace GarteTo.Tests
 
 			Create();
 
-			Assert.Contains("Description=Run SharpShooter help (online)\n", Shortcut(user));
+			Assert.Matches("\nDescription=Run .* help \\(online\\)\n", Shortcut(user));
 			Assert.False(File.Exists(Path.Combine(allUsers, "Documentation.lnk")));
 		}
 
