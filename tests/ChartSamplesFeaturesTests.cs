@@ -103,6 +103,19 @@ namespace GarteTo.Tests
 		}
 
 		[Fact]
+		public void InteractiveShowsTheElementClickedInTheGrid()
+		{
+			WithCenter(form =>
+			{
+				Control sample = Open(form, "Interactive");
+				Control viewer = Get<Control>(sample, "chartViewer1");
+				viewer.GetType().GetMethod("OnMouseDown", Any).Invoke(viewer, new object[] { new MouseEventArgs(MouseButtons.Left, 1, viewer.Width / 2, viewer.Height / 2, 0) });
+				Assert.Equal("Series1", ((Series)Get<PropertyGrid>(sample, "propertyGrid").SelectedObject).Name);
+				Assert.Equal("'Series1' properties", Get<Control>(sample, "groupBox1").Text);
+			});
+		}
+
+		[Fact]
 		public void ExpressionsJoinTextsWithAmpersand()
 		{
 			Assert.Equal("Value = 3", Expr.Evaluate("'Value = ' & Value", n => 3.0));

@@ -13,6 +13,7 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using GarteTo.Framework.Localization;
 using GarteTo.Framework.Serialization;
 using GarteTo.Instrumentation.Model;
 using GarteTo.Instrumentation.Windows.Forms;
@@ -186,7 +187,7 @@ namespace GarteTo.Charts.Windows.Forms
 			{
 				PropertyGrid grid = new PropertyGrid { Dock = DockStyle.Fill, SelectedObject = chart };
 				FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
-				Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel }, ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
+				Button cancel = new Button { Text = Language.CurrentLanguage.GetString("Common.Dialogs", "Cancel", "Cancel"), DialogResult = DialogResult.Cancel }, ok = new Button { Text = Language.CurrentLanguage.GetString("Common.Dialogs", "OK", "OK"), DialogResult = DialogResult.OK };
 				buttons.Controls.AddRange(new Control[] { cancel, ok });
 				form.Controls.AddRange(new Control[] { grid, buttons });
 				form.AcceptButton = ok;
