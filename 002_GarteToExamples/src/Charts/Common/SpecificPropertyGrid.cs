@@ -6,8 +6,8 @@ using System.Windows.Forms;
 namespace GarteTo.Examples.Charts.Common {
     public class SpecificPropertyGrid : PropertyGrid {
         public SpecificPropertyGrid() {
-            // Swaps the default properties tab for SpecificPropertyTab, which the FilterProperty
-            // accessors look up by type (Mono keeps the default tab first).
+            // Swaps the default properties tab for SpecificPropertyTab. The FilterProperty
+            // accessors cast SelectedTab to that type.
             PropertyTabs.RemoveTabType(SelectedTab.GetType());
             PropertyTabs.AddTabType(typeof(SpecificPropertyTab), PropertyTabScope.Static);
             
@@ -15,18 +15,19 @@ namespace GarteTo.Examples.Charts.Common {
             HelpVisible = true;
         }
 
-        private SpecificPropertyTab Tab {
-            get { foreach (object tab in PropertyTabs) if (tab is SpecificPropertyTab) return (SpecificPropertyTab)tab; return null; }
+        // Mono keeps its own properties tab first in PropertyTabs; as the default tab type this one is the selected tab.
+        protected override Type DefaultTabType {
+            get { return typeof(SpecificPropertyTab); }
         }
 
         private event FilterPropertyEventHandler filterProperty;
         public event FilterPropertyEventHandler FilterProperty {
             add {
-                Tab.FilterProperty += new FilterPropertyEventHandler(SpecificPropertyGrid_FilterProperty);
+                ((SpecificPropertyTab)SelectedTab).FilterProperty += new FilterPropertyEventHandler(SpecificPropertyGrid_FilterProperty);
                 filterProperty += value;
             }
             remove {
-                Tab.FilterProperty -= new FilterPropertyEventHandler(SpecificPropertyGrid_FilterProperty);
+                ((SpecificPropertyTab)SelectedTab).FilterProperty -= new FilterPropertyEventHandler(SpecificPropertyGrid_FilterProperty);
                 filterProperty -= value;
             }
         }
