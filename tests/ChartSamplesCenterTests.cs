@@ -96,8 +96,8 @@ namespace GarteTo.Tests
 				{
 					TreeView tree = Tree(form);
 					Assert.Equal(9, tree.Nodes.Count);
-					Assert.Equal(222, Samples(form).Count);
-					Assert.Equal(222, All(tree.Nodes).Count(n => Get(n.Tag, "NodeType").ToString() == "Sample"));
+					Assert.Equal(221, Samples(form).Count);
+					Assert.Equal(221, All(tree.Nodes).Count(n => Get(n.Tag, "NodeType").ToString() == "Sample"));
 					Assert.Same(tree.Nodes[0], tree.SelectedNode);
 					Assert.Equal("GettingStartedControl", Hosted(form).GetType().Name);
 					Assert.StartsWith("A simple example of the ", Description(form));

@@ -273,11 +273,6 @@ namespace GarteTo.Examples.Charts
                     Language.CurrentLanguage.GetString("Chart.SamplesCenter","NestedDataSourceDescription",
                                                    "This example demonstrates work with the nested data source."));
 
-            AddNode(Language.CurrentLanguage.GetString("Chart.SamplesCenter","DataSourceUserControl", "Data source control"),
-                    typeof(DataSourceUserControl), dataSourcesBinding,
-                    Language.CurrentLanguage.GetString("Chart.SamplesCenter","DataSourceUserControlDescription",
-                                                   "This example demonstrates a chart beside the grid of its data source."));
-
             #endregion Data sources sinding
 
             #endregion Data sources
