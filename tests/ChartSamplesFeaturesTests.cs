@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -59,6 +61,15 @@ namespace GarteTo.Tests
 
 		static Chart ChartOf(Control sample) => Get<GarteTo.Charts.Windows.Forms.ChartViewer>(sample, "chartViewer1").Chart;
 
+		/// <summary>Draws the sample's chart as its viewer does and gives each drawn element with where it went.</summary>
+		static List<KeyValuePair<RectangleF, GarteTo.Instrumentation.Model.Element>> Drawn(Control sample)
+		{
+			Type viewer = typeof(GarteTo.Charts.Windows.Forms.ChartViewer);
+			object v = Get<object>(sample, "chartViewer1");
+			((IDisposable)viewer.GetMethod("GetImage", Any).Invoke(v, null)).Dispose();
+			return (List<KeyValuePair<RectangleF, GarteTo.Instrumentation.Model.Element>>)viewer.GetField("hits", Any).GetValue(v);
+		}
+
 		[Fact]
 		public void GettingStartedSumsSalesByYear()
 		{
@@ -86,6 +97,36 @@ namespace GarteTo.Tests
 				Control labels = Open(form, "ValueLabelsExample");
 				Get<CheckBox>(labels, "formulaCheckBox").Checked = true;
 				Assert.Equal("Argument & ' ; ' & Value", ((ValueLabels)ChartOf(labels).GetByName("ValueLabels1")).Formula);
+			});
+		}
+
+		[Fact]
+		public void UntickedElementIsNotDrawn()
+		{
+			WithCenter(form =>
+			{
+				Control sample = Open(form, "AllElementsUsing");
+				TreeNode grid = Get<TreeView>(sample, "treeView1").Nodes[0].Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "GridLines1");
+				Assert.Contains(Drawn(sample), h => h.Value.Name == "GridLines1");
+				grid.Checked = false;
+				Assert.DoesNotContain(Drawn(sample), h => h.Value.Name == "GridLines1");
+			});
+		}
+
+		[Fact]
+		public void ScaleLabelsTakeTheirPaddingAndOutliveABadFormat()
+		{
+			WithCenter(form =>
+			{
+				Control sample = Open(form, "ScaleLabelsExample");
+				Func<float> gap = () => { var hits = Drawn(sample); return hits.First(h => h.Value.Name == "AxisY").Key.Left - hits.First(h => h.Value.Name == "ScaleLabels1").Key.Right; };
+				Get<NumericUpDown>(sample, "paddingNumericUpDown").Value = 0;
+				float near = gap();
+				Get<NumericUpDown>(sample, "paddingNumericUpDown").Value = 40;
+				Assert.Equal(near + 40, gap(), 1);
+				int labels = Drawn(sample).Count(h => h.Value.Name == "ScaleLabels1");
+				Get<ComboBox>(sample, "formatComboBox").Text = "a";
+				Assert.Equal(labels, Drawn(sample).Count(h => h.Value.Name == "ScaleLabels1"));
 			});
 		}
 

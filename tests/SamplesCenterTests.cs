@@ -159,6 +159,61 @@ namespace GarteTo.Tests
 		}
 
 		[Fact]
+		public void LanguageDialogPreselectsTheCurrentLanguage()
+		{
+			using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Alvolia Software\Settings"))
+				key.SetValue("LocalizationFolder", Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "Localization"));
+			try
+			{
+				using (MainForm form = Start())
+				{
+					Modal(HeaderButton(form, "Language").PerformClick, dialog =>
+					{
+						dialog.Controls.OfType<ListBox>().Single().SelectedIndex = 1;
+						dialog.AcceptButton.PerformClick();
+					});
+					Modal(HeaderButton(form, "Language").PerformClick, dialog => dialog.AcceptButton.PerformClick());
+					Assert.Equal("Instrumente", Tree(form).Nodes[0].Text);
+				}
+			}
+			finally
+			{
+				Language.CurrentLanguage = Language.DefaultLanguage;
+				using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Alvolia Software\Settings"))
+					key.DeleteValue("LocalizationFolder");
+			}
+		}
+
+		[Fact]
+		public void LanguageDialogSkipsAnUnreadableLanguageFile()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "gauges-lang-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			File.Copy(Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "Localization", "German.xml"), Path.Combine(dir, "German.xml"));
+			File.WriteAllText(Path.Combine(dir, "Broken.xml"), "<Localization");
+			using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Alvolia Software\Settings"))
+				key.SetValue("LocalizationFolder", dir);
+			try
+			{
+				string[] listed = null;
+				MainForm form = null;
+				Modal(() => form = Start(Language.DefaultLanguage), dialog =>
+				{
+					listed = dialog.Controls.OfType<ListBox>().Single().Items.Cast<KeyValuePair<string, ILanguage>>().Select(i => i.Key).ToArray();
+					dialog.DialogResult = DialogResult.Cancel;
+				});
+				using (form)
+					Assert.Equal(new[] { "Default", "Deutsch" }, listed);
+			}
+			finally
+			{
+				using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Alvolia Software\Settings"))
+					key.DeleteValue("LocalizationFolder");
+				Directory.Delete(dir, true);
+			}
+		}
+
+		[Fact]
 		public void DesignerButtonShowsChartTypesOnTheToolbar()
 		{
 			using (MainForm form = Start())

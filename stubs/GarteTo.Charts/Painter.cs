@@ -1,5 +1,6 @@
 // Stand-in for the GarteTo.Charts renderer: draws a chart plainly (areas, titles, legends, axes with their grid lines,
-// ticks and labels, each series' values as a line, area, bars or pie) and notes where each element was drawn.
+// ticks and labels, an area's own grid lines along its value axis, each series' values as a line, area, bars or pie),
+// leaves out elements that are not Visible and notes where each element was drawn.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -64,6 +65,7 @@ namespace GarteTo.Charts.Windows.Forms
 
 		public void Draw(Chart chart, RectangleF bounds)
 		{
+			if (!chart.Visible) return;
 			Paint(chart.Fill, bounds);
 			Hit(bounds, chart);
 			Bevel bevel = chart.Bevel;
@@ -186,11 +188,12 @@ namespace GarteTo.Charts.Windows.Forms
 
 		void DrawPlot(Composite area, List<Line> lines, RectangleF r)
 		{
-			List<Axis> axes = area.Elements.OfType<Axis>().Where(a => a.Visible).ToList();
+			List<Axis> axes = area.Elements.OfType<Axis>().ToList();
 			if (!axes.Any(a => !a.IsVertical)) axes.Add(new Axis { Name = "AxisX" });
 			if (!axes.Any(a => a.IsVertical)) axes.Add(new Axis { Name = "AxisY", Direction = AxisDirection.Y });
 			int vertical = axes.Count(a => a.IsVertical), horizontal = axes.Count - vertical;
-			float titleV = axes.Any(a => a.IsVertical && a.Elements.OfType<ScaleTitle>().Any()) ? 22 : 0, titleH = axes.Any(a => !a.IsVertical && a.Elements.OfType<ScaleTitle>().Any()) ? 22 : 0;
+			Func<bool, float> padding = v => Math.Max(0, axes.Where(a => a.Visible && a.IsVertical == v).SelectMany(a => a.Elements.OfType<ScaleLabels>()).Where(l => l.Visible && l.Dock == ScaleDocking.Outside).Select(l => (float)l.Padding).DefaultIfEmpty(0).Max());
+			float titleV = (axes.Any(a => a.IsVertical && a.Elements.OfType<ScaleTitle>().Any()) ? 22 : 0) + padding(true), titleH = (axes.Any(a => !a.IsVertical && a.Elements.OfType<ScaleTitle>().Any()) ? 22 : 0) + padding(false);
 			RectangleF plot = RectangleF.FromLTRB(r.Left + 50 + titleV, r.Top + 10, r.Right - (vertical > 1 ? 50 + titleV : 20), r.Bottom - (horizontal > 1 ? 60 : 30) - titleH);
 			if (plot.Width < 10 || plot.Height < 10) return;
 			List<AxisInfo> infos = axes.Select(a => new AxisInfo { Axis = a, Plot = plot }).ToList();
@@ -230,7 +233,8 @@ namespace GarteTo.Charts.Windows.Forms
 				a.Position = Math.Max(a.Vertical ? plot.Left : plot.Top, Math.Min(a.Vertical ? plot.Right : plot.Bottom, cross.Map(at)));
 			}
 			using (Pen border = new Pen(Color.FromArgb(80, Color.Gray))) g.DrawRectangle(border, plot.X, plot.Y, plot.Width, plot.Height);
-			foreach (AxisInfo a in infos) foreach (GridLines gl in a.Axis.Elements.OfType<GridLines>().Where(x => x.Visible)) DrawGrid(a, gl);
+			foreach (AxisInfo a in infos.Where(x => x.Axis.Visible)) foreach (GridLines gl in a.Axis.Elements.OfType<GridLines>().Where(x => x.Visible)) DrawGrid(a, gl);
+			foreach (GridLines gl in area.Elements.OfType<GridLines>().Where(x => x.Visible)) DrawGrid(lines.Count > 0 ? lines[0].Val : infos.First(i => i.Vertical), gl);
 			GraphicsState clip = g.Save();
 			g.SetClip(RectangleF.Inflate(plot, 2, 2));
 			Dictionary<string, List<object>> slots = new Dictionary<string, List<object>>();
@@ -243,7 +247,7 @@ namespace GarteTo.Charts.Windows.Forms
 				}
 			foreach (Line l in lines) DrawLine(l, plot, slots);
 			g.Restore(clip);
-			foreach (AxisInfo a in infos) DrawAxis(a);
+			foreach (AxisInfo a in infos.Where(x => x.Axis.Visible)) DrawAxis(a);
 			foreach (Line l in lines)
 				for (int i = 0; i < l.Values.Count; i++) DrawValueLabels(l.Series, l.Values[i], Point(l, i, l.High[i], 0), false);
 		}
@@ -347,6 +351,21 @@ namespace GarteTo.Charts.Windows.Forms
 			for (double v = a.Categories != null ? Math.Max(0, Math.Ceiling(lo)) : Math.Ceiling(lo / d - 1e-9) * d; v <= hi + d * 1e-9; v += d) yield return v;
 		}
 
+		/// <summary>The decimals that show a step of this size (to three significant digits).</summary>
+		static int Decimals(double step)
+		{
+			int k = 0;
+			for (double s = Math.Abs(step); s > 0 && k < 2 - Math.Floor(Math.Log10(Math.Abs(step))) && Math.Abs(s - Math.Round(s)) > s * 1e-6; s *= 10) k++;
+			return k;
+		}
+
+		/// <summary>The value in the format; in the fallback format when that one can't be applied.</summary>
+		static string Text(double v, string format, string fallback)
+		{
+			try { return v.ToString(format, CultureInfo.CurrentCulture); }
+			catch (FormatException) { return v.ToString(fallback, CultureInfo.CurrentCulture); }
+		}
+
 		PointF On(AxisInfo a, double value, float offset)
 		{
 			float m = a.Map(value);
@@ -393,20 +412,22 @@ namespace GarteTo.Charts.Windows.Forms
 				if (side > 0) labelDistance = Math.Max(labelDistance, (float)t.Length + 2);
 			}
 			List<ScaleLabels> labels = a.Axis.Elements.OfType<ScaleLabels>().Where(x => x.Visible).ToList();
-			if (!a.Axis.Elements.OfType<ScaleLabels>().Any()) labels.Add(new ScaleLabels());
+			if (!a.Axis.Elements.OfType<ScaleLabels>().Any()) labels.Add(new ScaleLabels { Padding = 0 });
 			float extent = 0;
 			foreach (ScaleLabels l in labels)
 			{
 				CustomLabels custom = l as CustomLabels;
+				List<double> at = Steps(a, l.Step, l).ToList();
+				string auto = "F" + Decimals(at.Count > 1 ? at[1] - at[0] : 1);
 				IEnumerable<KeyValuePair<double, string>> texts = custom != null
 					? custom.Labels.Where(x => x.Value >= custom.MinLimit.Resolve(a.Min, a.Max, Math.Min(a.Min, a.Max)) && x.Value <= custom.MaxLimit.Resolve(a.Min, a.Max, Math.Max(a.Min, a.Max))).Select(x => new KeyValuePair<double, string>(x.Value, x.Text))
-					: Steps(a, l.Step, l).Select(v => new KeyValuePair<double, string>(v, a.Categories != null ? (v < a.Categories.Count ? a.Categories[(int)v] : "") : v.ToString(l.Format == "0" && a.Step < 1 ? "0.##" : l.Format, CultureInfo.CurrentCulture)));
+					: at.Select(v => new KeyValuePair<double, string>(v, a.Categories != null ? (v < a.Categories.Count ? a.Categories[(int)v] : "") : Text(v, l.Format == "0" ? auto : l.Format, auto)));
 				int side = l.Dock == ScaleDocking.Inside ? -outward : outward, n = 0;
 				using (Brush b = new SolidBrush(l.Fill is SolidFill ? ((SolidFill)l.Fill).Color : Color.Black))
 					foreach (KeyValuePair<double, string> t in texts)
 					{
 						SizeF size = g.MeasureString(t.Value, l.Font);
-						float away = l.Dock == ScaleDocking.Center ? 0 : labelDistance + (custom != null ? (float)custom.Padding + (n++ % 2 == 1 ? (float)custom.OddLabelsDistance : 0) : 0) + (a.Vertical ? size.Width : size.Height) / 2;
+						float away = l.Dock == ScaleDocking.Center ? 0 : labelDistance + (float)l.Padding + (custom != null && n++ % 2 == 1 ? (float)custom.OddLabelsDistance : 0) + (a.Vertical ? size.Width : size.Height) / 2;
 						PointF p = On(a, t.Key, side * away);
 						GraphicsState state = g.Save();
 						g.TranslateTransform(p.X, p.Y);
@@ -414,7 +435,7 @@ namespace GarteTo.Charts.Windows.Forms
 						g.DrawString(t.Value, l.Font, b, -size.Width / 2, -size.Height / 2);
 						g.Restore(state);
 						Hit(new RectangleF(p.X - size.Width / 2, p.Y - size.Height / 2, size.Width, size.Height), l.Name == null ? (Element)a.Axis : l);
-						extent = Math.Max(extent, a.Vertical ? size.Width : size.Height);
+						extent = Math.Max(extent, (float)l.Padding + (a.Vertical ? size.Width : size.Height));
 					}
 			}
 			foreach (ScaleTitle st in a.Axis.Elements.OfType<ScaleTitle>().Where(x => x.Visible))

@@ -52,6 +52,11 @@ namespace GarteTo.Framework.Localization
 			return defaultValue;
 		}
 
+		/// <summary>Languages read from the same files are the same language.</summary>
+		public override bool Equals(object obj) => obj is Language other && other.files.Select(f => f.FileName).SequenceEqual(files.Select(f => f.FileName));
+
+		public override int GetHashCode() => files.Count;
+
 		static ILanguage Restore()
 		{
 			string path = RegistryAccessor.GetValue(SettingPath) as string;

@@ -37,18 +37,24 @@ namespace GarteTo.Examples.Charts.Controls
 			okButton.Click += delegate { Language.CurrentLanguage = ((KeyValuePair<string, ILanguage>)languagesList.SelectedItem).Value; };
 
 			languagesList.Items.Add(new KeyValuePair<string, ILanguage>("Default", Language.DefaultLanguage));
+			languagesList.SelectedIndex = 0;
 			string folder = RegistryAccessor.GetValue(@"Settings\LocalizationFolder") as string;
 			if (Directory.Exists(folder))
 				foreach (string path in Directory.GetFiles(folder, "*.xml"))
-				{
-					LocalizationFile file = new LocalizationFile();
-					using (FileStream stream = File.OpenRead(path))
-						file.Read(stream);
-					Language language = new Language();
-					language.AddLocalizationFile(file);
-					languagesList.Items.Add(new KeyValuePair<string, ILanguage>(file.Description, language));
-				}
-			languagesList.SelectedIndex = 0;
+					try
+					{
+						LocalizationFile file = new LocalizationFile();
+						using (FileStream stream = File.OpenRead(path))
+							file.Read(stream);
+						Language language = new Language();
+						language.AddLocalizationFile(file);
+						languagesList.Items.Add(new KeyValuePair<string, ILanguage>(file.Description, language));
+						if (language.Equals(Language.CurrentLanguage))
+							languagesList.SelectedIndex = languagesList.Items.Count - 1;
+					}
+					catch
+					{
+					}
 		}
 
 		/// <summary>
