@@ -62,7 +62,7 @@ namespace GarteTo.Tests
 		static SampleCenter Start() => Start(new Language());
 
 		/// <summary>Runs open; each modal form that shows meanwhile is passed to answer, then closed.</summary>
-		static List<Form> Modal(Action open, Action<Form> answer = null)
+		internal static List<Form> Modal(Action open, Action<Form> answer = null)
 		{
 			List<Form> seen = new List<Form>();
 			EventHandler idle = delegate

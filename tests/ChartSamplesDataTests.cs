@@ -17,7 +17,6 @@ namespace GarteTo.Tests
 	{
 		const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 		static void Ui(Action test) { try { typeof(ChartSamplesCenterTests).GetMethod("Ui", Any).Invoke(null, new object[] { test }); } catch (TargetInvocationException e) { throw e.InnerException; } }
-		static List<Form> Modal(Action open, Action<Form> answer) => (List<Form>)typeof(ChartSamplesCenterTests).GetMethod("Modal", Any).Invoke(null, new object[] { open, answer });
 		static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
 
 		/// <summary>Selects the sample of the class in the tree and gives the control shown.</summary>
@@ -74,7 +73,7 @@ namespace GarteTo.Tests
 					Assert.Equal(560, ((Slider)Get<DashboardViewer>(sales, "westDashboard").Chart.GetByName("Slider1")).Value);
 					Assert.Equal(460, ((Slider)Get<DashboardViewer>(sales, "dashboardViewer1").Chart.GetByName("Slider2")).Value);
 					object designed = null;
-					List<Form> shown = Modal(((BaseUserControl)sales).RunDesigner, f =>
+					List<Form> shown = ChartSamplesCenterTests.Modal(((BaseUserControl)sales).RunDesigner, f =>
 					{
 						if (f.GetType().Name == "QuestionRunDesigner") Get<ComboBox>(f, "viewerComboBox").SelectedIndex = 2;
 						else { designed = f.Controls.OfType<PropertyGrid>().Single().SelectedObject; f.DialogResult = DialogResult.Cancel; }

@@ -144,6 +144,42 @@ namespace GarteTo.Tests
 		}
 
 		[Fact]
+		public void BadFormulasAndExpressionsAreRefusedAndGoodOnesWorkAfter()
+		{
+			WithCenter(form =>
+			{
+				Control labels = Open(form, "ValueLabelsExample");
+				ValueLabels vl = (ValueLabels)ChartOf(labels).GetByName("ValueLabels1");
+				Get<CheckBox>(labels, "formulaCheckBox").Checked = true;
+				Get<Control>(labels, "formulaTextBox").Text = "Value * ((";
+				Assert.Equal("System.FormatException", ChartSamplesCenterTests.Modal(Get<Button>(labels, "formulaOKbutton").PerformClick, null).Single().Text);
+				Assert.Equal("Argument & ' ; ' & Value", vl.Formula);
+				Get<CheckBox>(labels, "formulaCheckBox").Checked = false;
+				Assert.Equal("", vl.Formula);
+
+				Control sample = Open(form, "Expression");
+				string typed = "sin(X";
+				Func<int> edit = () => ChartSamplesCenterTests.Modal(Get<Button>(sample, "button1").PerformClick, f => { if (f is GarteTo.Framework.Expressions.Design.ExpressionEditorForm e) e.Expression = typed; f.DialogResult = DialogResult.OK; }).Count;
+				Assert.Equal(2, edit());
+				typed = "X * X";
+				Assert.Equal(1, edit());
+				Assert.Equal(Math.PI * Math.PI, ((Series)ChartOf(sample).GetByName("Series1")).Values[0].Value, 6);
+			});
+		}
+
+		[Fact]
+		public void DesignerCancelGivesBackAPropertyThatHadNoValue()
+		{
+			WithCenter(form =>
+			{
+				Control sample = Open(form, "GettingStartedControl");
+				Assert.Null(ChartOf(sample).Fill);
+				ChartSamplesCenterTests.Modal(((BaseUserControl)sample).RunDesigner, f => { ((Chart)f.Controls.OfType<PropertyGrid>().Single().SelectedObject).Fill = new GarteTo.Framework.Drawing.SolidFill(System.Drawing.Color.Gold); f.DialogResult = DialogResult.Cancel; });
+				Assert.Null(ChartOf(sample).Fill);
+			});
+		}
+
+		[Fact]
 		public void InteractiveShowsTheElementClickedInTheGrid()
 		{
 			WithCenter(form =>

@@ -177,7 +177,15 @@ namespace GarteTo.Charts
 		public override string ToString() { return SeriesValueName + " = " + PropertyName; }
 	}
 
-	public class SeriesBindingCollection : List<SeriesBinding> { }
+	/// <summary>The bindings of a series; one whose PropertyName does not parse is refused with the parser's error.</summary>
+	public class SeriesBindingCollection : System.Collections.ObjectModel.Collection<SeriesBinding>
+	{
+		protected override void InsertItem(int index, SeriesBinding item)
+		{
+			Framework.Expressions.Expression.Check(item.PropertyName);
+			base.InsertItem(index, item);
+		}
+	}
 
 	/// <summary>A value of a series; Group is the value of the series' SeriesSplitter it was read with.</summary>
 	public class SeriesValue
@@ -245,7 +253,9 @@ namespace GarteTo.Charts
 					p.SetValue(v, p.PropertyType == typeof(string) ? Text(x) : Convert.ChangeType(x, p.PropertyType, CultureInfo.InvariantCulture), null);
 				}
 				if (!string.IsNullOrEmpty(SeriesSplitter)) v.Group = Text(r.Eval(SeriesSplitter));
-				read.Add(new KeyValuePair<object, SeriesValue>(string.IsNullOrEmpty(Sort) ? v.Value : r.Eval(Sort), v));
+				object key = string.IsNullOrEmpty(Sort) ? v.Value : r.Eval(Sort);
+				if (r.Gone) continue;
+				read.Add(new KeyValuePair<object, SeriesValue>(key, v));
 			}
 			Arrange();
 		}
@@ -278,12 +288,14 @@ namespace GarteTo.Charts
 			return x is DateTime ? ((DateTime)x).ToString(((DateTime)x).TimeOfDay == TimeSpan.Zero ? "d" : "T", CultureInfo.InvariantCulture) : Convert.ToString(x, CultureInfo.InvariantCulture);
 		}
 
-		/// <summary>A data item; names are its property paths, then its parent item's.</summary>
+		/// <summary>A data item; names are its property paths, then its parent item's. Gone once a property of it can no longer be read
+		/// (the item went away, as a process that has ended): its expressions then give null and the series skips it.</summary>
 		class Row
 		{
 			readonly object item;
 			readonly Row parent;
 			public Row(object item, Row parent) { this.item = item; this.parent = parent; }
+			public bool Gone { get; private set; }
 
 			public object Get(string path)
 			{
@@ -292,14 +304,14 @@ namespace GarteTo.Charts
 				{
 					PropertyDescriptor p = o == null ? null : TypeDescriptor.GetProperties(o).Find(part, true);
 					if (p == null) return parent != null ? parent.Get(path) : throw new ArgumentException("No '" + path + "' in the data item.");
-					o = p.GetValue(o);
+					try { o = p.GetValue(o); } catch { Gone = true; throw; }
 				}
 				return o;
 			}
 
 			public object Eval(string expression)
 			{
-				return Framework.Expressions.Expression.Evaluate(expression, Get);
+				try { return Framework.Expressions.Expression.Evaluate(expression, Get); } catch when (Gone) { return null; }
 			}
 		}
 	}
@@ -330,7 +342,9 @@ namespace GarteTo.Charts
 	{
 		public LabelsPosition Position { get; set; }
 		public double Distance { get; set; } = 10;
-		public string Formula { get; set; }
+		/// <summary>Empty for none; one that does not parse is refused with the parser's error.</summary>
+		public string Formula { get { return formula; } set { if (!string.IsNullOrEmpty(value)) Framework.Expressions.Expression.Check(value); formula = value; } }
+		string formula;
 		public double Angle { get; set; }
 		public string Format { get; set; } = "0.##";
 		public Font Font { get; set; } = new Font("Microsoft Sans Serif", 8.25F);

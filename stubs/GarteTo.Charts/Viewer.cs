@@ -179,10 +179,12 @@ namespace GarteTo.Charts.Windows.Forms
 				if (d.ShowDialog(this) == DialogResult.OK) { ChartStream = File.ReadAllText(d.FileName); Reload(); }
 		}
 
-		/// <summary>One plain dialog: a property grid over the chart; OK keeps the changes, Cancel puts the chart back as it was.</summary>
+		/// <summary>One plain dialog: a property grid over the chart; OK keeps the changes, Cancel puts the chart back as it was: its elements
+		/// from its XML, its own properties as they were (with those that had no value, which the XML does not hold).</summary>
 		public void RunDesigner()
 		{
 			string saved = ChartStream;
+			Dictionary<System.Reflection.PropertyInfo, object> before = chart.GetType().GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0).ToDictionary(p => p, p => p.GetValue(chart, null));
 			using (Form form = new Form { Text = "Chart designer", Size = new Size(520, 600), StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false })
 			{
 				PropertyGrid grid = new PropertyGrid { Dock = DockStyle.Fill, SelectedObject = chart };
@@ -192,7 +194,11 @@ namespace GarteTo.Charts.Windows.Forms
 				form.Controls.AddRange(new Control[] { grid, buttons });
 				form.AcceptButton = ok;
 				form.CancelButton = cancel;
-				if (form.ShowDialog(FindForm()) != DialogResult.OK) XSerializationManager.FillFromXml(chart, saved);
+				if (form.ShowDialog(FindForm()) != DialogResult.OK)
+				{
+					XSerializationManager.FillFromXml(chart, saved);
+					foreach (KeyValuePair<System.Reflection.PropertyInfo, object> p in before) p.Key.SetValue(chart, p.Value, null);
+				}
 				Chart = chart;
 			}
 		}

@@ -78,8 +78,15 @@ namespace GarteTo.Framework.Expressions
 		int pos;
 		Func<string, object> resolve;
 		IDictionary<string, IFunction> local;
+		bool check;
 
 		public Expression(string text) { this.text = text; }
+
+		/// <summary>Throws the parser's error when the text does not parse; identifiers and function calls read as 0, nothing is called.</summary>
+		public static void Check(string text)
+		{
+			new Expression(text ?? "") { check = true }.Evaluate(name => 0d);
+		}
 
 		public string Text { get { return text; } }
 
@@ -242,6 +249,7 @@ namespace GarteTo.Framework.Expressions
 					do args.Add(Or()); while (Accept(","));
 					Expect(")");
 				}
+				if (check) return 0d;
 				IFunction function = null;
 				if (local == null || !local.TryGetValue(token, out function)) function = BuiltInFunctions.Find(token);
 				if (function == null) throw new FormatException("Unknown function " + token);
