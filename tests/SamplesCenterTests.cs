@@ -148,32 +148,10 @@ namespace GarteTo.Tests
 					Modal(HeaderButton(form, "Language").PerformClick);
 					Assert.Same(selected, tree.SelectedNode);
 					Assert.Equal("Instrumente", tree.Nodes[0].Text);
-				}
-			}
-			finally
-			{
-				Language.CurrentLanguage = Language.DefaultLanguage;
-				using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Alvolia Software\Settings"))
-					key.DeleteValue("LocalizationFolder");
-			}
-		}
 
-		[Fact]
-		public void LanguageDialogPreselectsTheCurrentLanguage()
-		{
-			using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Alvolia Software\Settings"))
-				key.SetValue("LocalizationFolder", Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "Localization"));
-			try
-			{
-				using (MainForm form = Start())
-				{
-					Modal(HeaderButton(form, "Language").PerformClick, dialog =>
-					{
-						dialog.Controls.OfType<ListBox>().Single().SelectedIndex = 1;
-						dialog.AcceptButton.PerformClick();
-					});
+					// The dialog preselects the current language: OK alone keeps it.
 					Modal(HeaderButton(form, "Language").PerformClick, dialog => dialog.AcceptButton.PerformClick());
-					Assert.Equal("Instrumente", Tree(form).Nodes[0].Text);
+					Assert.Equal("Instrumente", tree.Nodes[0].Text);
 				}
 			}
 			finally
