@@ -31,7 +31,7 @@ namespace GarteTo.Tests
 			ui.Start();
 		}
 
-		static void Ui(Action test)
+		internal static void Ui(Action test)
 		{
 			Exception error = null;
 			using (ManualResetEventSlim done = new ManualResetEventSlim())
@@ -48,7 +48,7 @@ namespace GarteTo.Tests
 			return t.GetField(name, Any)?.GetValue(o) ?? t.GetProperty(name, Any).GetValue(o, null);
 		}
 
-		static T Get<T>(object o, string name) => (T)Get(o, name);
+		internal static T Get<T>(object o, string name) => (T)Get(o, name);
 
 		static SampleCenter Start(ILanguage language)
 		{
@@ -59,7 +59,16 @@ namespace GarteTo.Tests
 			return form;
 		}
 
-		static SampleCenter Start() => Start(new Language());
+		internal static SampleCenter Start() => Start(new Language());
+
+		/// <summary>Selects the sample of this class in the tree and gives the control shown.</summary>
+		internal static Control Open(SampleCenter form, string type)
+		{
+			TreeNode node = Samples(form).Single(n => ((Type)Get(n.Tag, "ControlType")).Name == type);
+			Get<TreeView>(form, "samplesList").SelectedNode = node;
+			Application.DoEvents();
+			return Get<Control>(node.Tag, "Control");
+		}
 
 		/// <summary>Runs open; each modal form that shows meanwhile is passed to answer, then closed.</summary>
 		internal static List<Form> Modal(Action open, Action<Form> answer = null)

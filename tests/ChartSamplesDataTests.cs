@@ -2,33 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GarteTo.Charts;
 using GarteTo.Charts.Windows.Forms;
 using GarteTo.Examples.Charts;
 using GarteTo.Instrumentation.Model;
 using Xunit;
+using static GarteTo.Tests.ChartSamplesCenterTests;
 
 namespace GarteTo.Tests
 {
 	/// <summary>The data source, dashboard and grouping/sorting/aggregation samples, opened from the tree on the Chart Samples Center tests' UI thread.</summary>
 	public class ChartSamplesDataTests
 	{
-		const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
-		static void Ui(Action test) { try { typeof(ChartSamplesCenterTests).GetMethod("Ui", Any).Invoke(null, new object[] { test }); } catch (TargetInvocationException e) { throw e.InnerException; } }
-		static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
-
-		/// <summary>Selects the sample of the class in the tree and gives the control shown.</summary>
-		static Control Open(SampleCenter form, string type)
-		{
-			TreeView tree = Get<TreeView>(form, "samplesList");
-			tree.SelectedNode = Get<List<TreeNode>>(form, "_selectableNodes").Single(n => ((Type)n.Tag.GetType().GetProperty("ControlType").GetValue(n.Tag, null)).Name == type);
-			Application.DoEvents();
-			return Get<Panel>(form, "hostPanel").Controls[0];
-		}
-
-		static SampleCenter Start() { GarteTo.Framework.Localization.Language.CurrentLanguage = new GarteTo.Framework.Localization.Language(); SampleCenter f = new SampleCenter(); f.Show(); Application.DoEvents(); return f; }
 		static Series Series1(Control sample, string viewer = "chartViewer1") => (Series)Get<ChartViewer>(sample, viewer).Chart.GetByName("Series1");
 		static string Args(Series s) => string.Join(" ", s.Values.Select(v => v.Argument + "=" + v.Value));
 
@@ -73,7 +59,7 @@ namespace GarteTo.Tests
 					Assert.Equal(560, ((Slider)Get<DashboardViewer>(sales, "westDashboard").Chart.GetByName("Slider1")).Value);
 					Assert.Equal(460, ((Slider)Get<DashboardViewer>(sales, "dashboardViewer1").Chart.GetByName("Slider2")).Value);
 					object designed = null;
-					List<Form> shown = ChartSamplesCenterTests.Modal(((BaseUserControl)sales).RunDesigner, f =>
+					List<Form> shown = Modal(((BaseUserControl)sales).RunDesigner, f =>
 					{
 						if (f.GetType().Name == "QuestionRunDesigner") Get<ComboBox>(f, "viewerComboBox").SelectedIndex = 2;
 						else { designed = f.Controls.OfType<PropertyGrid>().Single().SelectedObject; f.DialogResult = DialogResult.Cancel; }

@@ -1,16 +1,13 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
-using System.Threading;
 using System.Windows.Forms;
 using GarteTo.Charts;
 using GarteTo.Examples.Charts;
-using GarteTo.Framework.Localization;
 using Xunit;
+using static GarteTo.Tests.ChartSamplesCenterTests;
 using Expr = GarteTo.Framework.Expressions.Expression;
 
 namespace GarteTo.Tests
@@ -18,45 +15,10 @@ namespace GarteTo.Tests
 	public class ChartSamplesFeaturesTests
 	{
 		const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-		static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
-
-		static ChartSamplesFeaturesTests()
-		{
-			Thread ui = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); }) { IsBackground = true };
-			ui.SetApartmentState(ApartmentState.STA);
-			ui.Start();
-		}
-
-		static void Ui(Action test)
-		{
-			Exception error = null;
-			using (ManualResetEventSlim done = new ManualResetEventSlim())
-			{
-				work.Add(() => { try { test(); } catch (Exception e) { error = e; } done.Set(); });
-				done.Wait();
-			}
-			if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
-		}
-
-		static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
-
-		/// <summary>Starts the program's window, opens the sample of this class from the tree and gives it.</summary>
-		static Control Open(SampleCenter form, string type)
-		{
-			TreeView tree = Get<TreeView>(form, "samplesList");
-			TreeNode node = Get<System.Collections.Generic.List<TreeNode>>(form, "_selectableNodes").First(n => ((Type)n.Tag.GetType().GetProperty("ControlType").GetValue(n.Tag, null)).Name == type);
-			tree.SelectedNode = node;
-			Application.DoEvents();
-			return (Control)node.Tag.GetType().GetProperty("Control").GetValue(node.Tag, null);
-		}
 
 		static void WithCenter(Action<SampleCenter> test)
 		{
-			Ui(() =>
-			{
-				Language.CurrentLanguage = new Language();
-				using (SampleCenter form = new SampleCenter()) { form.Show(); Application.DoEvents(); test(form); }
-			});
+			Ui(() => { using (SampleCenter form = Start()) test(form); });
 		}
 
 		static Chart ChartOf(Control sample) => Get<GarteTo.Charts.Windows.Forms.ChartViewer>(sample, "chartViewer1").Chart;
@@ -152,14 +114,14 @@ namespace GarteTo.Tests
 				ValueLabels vl = (ValueLabels)ChartOf(labels).GetByName("ValueLabels1");
 				Get<CheckBox>(labels, "formulaCheckBox").Checked = true;
 				Get<Control>(labels, "formulaTextBox").Text = "Value * ((";
-				Assert.Equal("System.FormatException", ChartSamplesCenterTests.Modal(Get<Button>(labels, "formulaOKbutton").PerformClick, null).Single().Text);
+				Assert.Equal("System.FormatException", Modal(Get<Button>(labels, "formulaOKbutton").PerformClick, null).Single().Text);
 				Assert.Equal("Argument & ' ; ' & Value", vl.Formula);
 				Get<CheckBox>(labels, "formulaCheckBox").Checked = false;
 				Assert.Equal("", vl.Formula);
 
 				Control sample = Open(form, "Expression");
 				string typed = "sin(X";
-				Func<int> edit = () => ChartSamplesCenterTests.Modal(Get<Button>(sample, "button1").PerformClick, f => { if (f is GarteTo.Framework.Expressions.Design.ExpressionEditorForm e) e.Expression = typed; f.DialogResult = DialogResult.OK; }).Count;
+				Func<int> edit = () => Modal(Get<Button>(sample, "button1").PerformClick, f => { if (f is GarteTo.Framework.Expressions.Design.ExpressionEditorForm e) e.Expression = typed; f.DialogResult = DialogResult.OK; }).Count;
 				Assert.Equal(2, edit());
 				typed = "X * X";
 				Assert.Equal(1, edit());
@@ -174,7 +136,7 @@ namespace GarteTo.Tests
 			{
 				Control sample = Open(form, "GettingStartedControl");
 				Assert.Null(ChartOf(sample).Fill);
-				ChartSamplesCenterTests.Modal(((BaseUserControl)sample).RunDesigner, f => { ((Chart)f.Controls.OfType<PropertyGrid>().Single().SelectedObject).Fill = new GarteTo.Framework.Drawing.SolidFill(System.Drawing.Color.Gold); f.DialogResult = DialogResult.Cancel; });
+				Modal(((BaseUserControl)sample).RunDesigner, f => { ((Chart)f.Controls.OfType<PropertyGrid>().Single().SelectedObject).Fill = new GarteTo.Framework.Drawing.SolidFill(System.Drawing.Color.Gold); f.DialogResult = DialogResult.Cancel; });
 				Assert.Null(ChartOf(sample).Fill);
 			});
 		}
