@@ -95,7 +95,6 @@ namespace ComponentFactory.Krypton.Toolkit
 	public class KryptonListBox : ListBox { }
 	public class KryptonNumericUpDown : NumericUpDown
 	{
-		public new decimal? Value { get { return base.Value; } set { base.Value = value ?? 0; } }
 		// Only held: Mono's NumericUpDown collapses to no height when auto-sized.
 		public new bool AutoSize { get; set; }
 	}

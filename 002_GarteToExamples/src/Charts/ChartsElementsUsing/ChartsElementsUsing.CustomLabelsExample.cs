@@ -526,8 +526,8 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
 
                         // The control ranges limit these values to 0..500 for odd-label distance
                         // and -500..500 for padding, changed in steps of 10.
-                        c.OddLabelsDistance = (double)(double)oddLabelNumericUpDown.Value.Value;
-                        c.Padding = (double)(double)padingNumericUpDown.Value.Value;
+                        c.OddLabelsDistance = (double)oddLabelNumericUpDown.Value;
+                        c.Padding = (double)padingNumericUpDown.Value;
                         if (textAngleComboBox.SelectedIndex >= 0)
                             c.TextAngle = (double)(double)textAngleComboBox.Items[textAngleComboBox.SelectedIndex];
 

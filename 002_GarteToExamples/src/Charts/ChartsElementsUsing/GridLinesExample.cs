@@ -64,14 +64,14 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
         {
             GridLines gridLines = GetGridLines();
             if (gridLines != null)
-                gridLines.SubLinesCount = (int)subLinesCountNumericUpDown.Value.Value;
+                gridLines.SubLinesCount = (int)subLinesCountNumericUpDown.Value;
         }
 
         private void stepNumericUpDown_ValueChanged(object sender, EventArgs e)
         {
             GridLines gridLines = GetGridLines();
             if (gridLines != null)
-                gridLines.Step = new SmartValue(SmartValueKind.Numeric, (double)stepNumericUpDown.Value.Value);
+                gridLines.Step = new SmartValue(SmartValueKind.Numeric, (double)stepNumericUpDown.Value);
         }
     }
 }

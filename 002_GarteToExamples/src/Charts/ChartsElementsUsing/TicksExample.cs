@@ -399,7 +399,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
             {
                 // The spinner allows only whole values from 1 to 20, so the cast to int loses
                 // nothing.
-                ticks.SubDivisions = (int)subDivisionsNumericUpDown.Value.Value;
+                ticks.SubDivisions = (int)subDivisionsNumericUpDown.Value;
             }
         }
 
@@ -409,7 +409,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
             if (ticks != null)
             {
                 // Step takes a SmartValue, so the spinner value is wrapped as its Number kind.
-                ticks.Step = new SmartValue(SmartValueKind.Number, (double)stepNumericUpDown.Value.Value);
+                ticks.Step = new SmartValue(SmartValueKind.Number, (double)stepNumericUpDown.Value);
             }
         }
 
@@ -418,7 +418,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
             Ticks ticks = GetTicks();
             if (ticks != null)
             {
-                ticks.Length = (double)tickLengthNumericUpDown.Value.Value;
+                ticks.Length = (double)tickLengthNumericUpDown.Value;
             }
         }
 
@@ -427,7 +427,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
             Ticks ticks = GetTicks();
             if (ticks != null)
             {
-                ticks.SubLength = (double)subTickNumericUpDown.Value.Value;
+                ticks.SubLength = (double)subTickNumericUpDown.Value;
             }
         }
 		#endregion
