@@ -48,7 +48,7 @@ namespace GarteTo.Examples.Charts.Common {
         }
 
         public override bool IsReadOnly {
-            get { return true; }
+            get { return false; }
         }
 
         public override bool CanResetValue(object component) {
