@@ -40,7 +40,7 @@ namespace GarteTo.Tests
 					Assert.Equal(11, Series1(Open(form, "CustomBusinessObject")).Values.Count);
 					Assert.Equal(2, Get<ChartViewer>(Open(form, "MultiDataSorcesExample"), "chartViewer1").Chart.Elements.OfType<ChartArea>().Single().Elements.OfType<Series>().Count(s => s.Values.Count == 54));
 					Assert.Equal("Design=12 Coding=55 Testing=28 Documentation=10", Args(Series1(Open(form, "NestedDataSource"))));
-					Assert.NotEmpty(((Series)Get<ChartViewer>(Open(form, "SystemBusinessObject"), "chartViewer1").Chart.GetByName("Series1")).Values);
+					Assert.Contains(Series1(Open(form, "SystemBusinessObject")).Values, v => v.Value >= 1000);
 				}
 			});
 		}

@@ -77,7 +77,7 @@ namespace GarteTo.Examples.Charts.DataSources {
 				"GroupSeparator=\"true\" /></Item></Elements><Values type=\"GarteTo.Charts.SeriesVa" +
 				"lueCollection\" id=\"19\" /><Bindings type=\"GarteTo.Charts.SeriesBindingCollection" +
 				"\" id=\"20\"><Item type=\"GarteTo.Charts.SeriesBinding\" id=\"21\" PropertyName=\"Tota" +
-				"lProcessorTime.Milliseconds\" SeriesValueName=\"Value\" /><Item type=\"GarteTo.Chart" +
+				"lProcessorTime.TotalMilliseconds\" SeriesValueName=\"Value\" /><Item type=\"GarteTo.Chart" +
 				"s.SeriesBinding\" id=\"22\" PropertyName=\"ProcessName\" SeriesValueName=\"Argument\" /></Bind" +
 				"ings></Item><Item type=\"GarteTo.Charts.Axis\" id=\"7\" IsDiscrete=\"true\" Name=\"Axi" +
 				"sX\"><Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"23\"><I" +
