@@ -258,7 +258,7 @@ namespace GarteTo.Examples.Charts.Features
 			Element element = this.chartViewer1.GetElementAt(e.X, e.Y);
 			this.infoLabel.Text = string.Format(" X = {0} : Y = {1} \n Element type = '{2}' \n Element name = '{3}'",
 				e.X, e.Y,
-				element.GetType().Name, element.Name);
+				element == null ? "" : element.GetType().Name, element == null ? "" : element.Name);
 			System.Diagnostics.Trace.WriteLine(this.infoLabel.Text);
 		}
 
