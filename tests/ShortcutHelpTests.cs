@@ -75,6 +75,7 @@ namespace GarteTo.Tests
 			string shortcut = Shortcut(allUsers);
 			Assert.Contains("TargetPath=" + installDir + "dexplore.exe\n", shortcut);
 			Assert.Contains("Arguments= /helpcol ms-help://Garteto.dotNETModelKitSuiteUserGuide.Help\n", shortcut);
+			Assert.Contains("WorkingDirectory=" + Path.Combine(root, "dexplore") + "\n", shortcut);
 		}
 
 		[Fact]

@@ -160,7 +160,7 @@ namespace ShortcutHelp
 														
 					shortcut.Description="Run SharpShooter help";
 														
-					shortcut.WorkingDirectory=shortcutpatch;
+					shortcut.WorkingDirectory=Path.GetDirectoryName(fileName);
 														
 					// targetDir must be the installation directory, since the icon is read from
 					// its Files subfolder.
