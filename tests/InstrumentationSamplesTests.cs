@@ -198,6 +198,7 @@ namespace GarteTo.Tests
 				Modal(() => Click(link), f => { ((RibbonDesignerForm)f).Instrument.Bevel.Type = BevelType.Raised; f.DialogResult = DialogResult.OK; });
 				Assert.NotSame(shown, widget.Instrument);
 				Assert.Equal(BevelType.Raised, widget.Instrument.Bevel.Type);
+				Assert.Same(widget.Instrument.GetByName("Slider3"), Field<List<Slider>>(clocks, "sec")[0]);
 			}
 		}
 	}

@@ -66,6 +66,10 @@ namespace InstrumentationSamplesCenter.Instruments
 				if ( dlg.ShowDialog() == DialogResult.OK )
 				{
 					w.Instrument = dlg.Instrument;
+					hour.Clear();
+					min.Clear();
+					sec.Clear();
+					Init();
 				}
 			}
 		}
