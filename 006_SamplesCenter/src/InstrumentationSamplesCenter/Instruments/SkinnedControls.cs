@@ -104,7 +104,11 @@ namespace InstrumentationSamplesCenter.Instruments
                 // untouched; only OK swaps the edited copy into the widget.
                 designerForm.Instrument = (Instrument)XSerializationManager.Clone(instrWidget.Instrument);
                 if (designerForm.ShowDialog() == DialogResult.OK)
+                {
                     instrWidget.Instrument = designerForm.Instrument;
+                    if (instrWidget == widget1)
+                        Init();
+                }
             }
         }
 
