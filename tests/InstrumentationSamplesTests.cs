@@ -113,6 +113,7 @@ namespace GarteTo.Tests
 				}
 				Assert.Contains("Radius", Shown(All(Sample(samples, "ArcControl")).OfType<PropertyGrid>().Single()));
 				Assert.NotEqual("0", Field<Digits>(Sample(samples, "DigitsControl"), "secondDigits").Text);
+				Assert.Equal(255, ((GarteTo.Framework.Drawing.SolidFill)GarteTo.Framework.Expressions.Expression.Evaluate("GetSolidFill(50, 50)", n => null)).Color.A);
 			}
 		}
 

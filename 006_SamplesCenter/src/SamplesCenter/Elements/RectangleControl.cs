@@ -219,7 +219,7 @@ namespace SamplesCenter.Elements
 				// Red rises and blue falls with the mean; alpha drops as the two values move
 				// apart.
 				return new GarteTo.Framework.Drawing.SolidFill(
-					Color.FromArgb((int)(128 + 128 * (1 - Math.Sqrt((m - a) * (m - a) + (m - b) * (m - b)))),
+					Color.FromArgb(Math.Min(255, (int)(128 + 128 * (1 - Math.Sqrt((m - a) * (m - a) + (m - b) * (m - b))))),
 					(int)(255 * m), 0, (int)(255 * (1 - m))));
 			}
 		}
