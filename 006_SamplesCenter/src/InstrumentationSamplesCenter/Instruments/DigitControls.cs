@@ -53,6 +53,7 @@ namespace InstrumentationSamplesCenter.Instruments
         if (designer.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
           widget.Instrument = designer.Instrument;
+          Init();
         }
       }
     }

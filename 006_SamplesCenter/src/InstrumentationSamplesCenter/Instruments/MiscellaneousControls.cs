@@ -73,6 +73,7 @@ namespace InstrumentationSamplesCenter.Instruments
                 if (rf.ShowDialog() == DialogResult.OK)
                 {
                     w.Instrument = rf.Instrument;
+                    Init();
                 }
             }
         }
