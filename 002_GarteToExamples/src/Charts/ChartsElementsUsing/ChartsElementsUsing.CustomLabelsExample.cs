@@ -529,7 +529,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
                         c.OddLabelsDistance = (double)oddLabelNumericUpDown.Value;
                         c.Padding = (double)padingNumericUpDown.Value;
                         if (textAngleComboBox.SelectedIndex >= 0)
-                            c.TextAngle = (double)(double)textAngleComboBox.Items[textAngleComboBox.SelectedIndex];
+                            c.TextAngle = (double)textAngleComboBox.Items[textAngleComboBox.SelectedIndex];
 
                     }
                     catch (Exception exc)
@@ -555,8 +555,8 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
                 minLimitComboBox.Text = Language.CurrentLanguage.GetString("Chart.Enums", c.MinLimit.ToString(), c.MinLimit.ToString());
                 maxLimitComboBox.Text = Language.CurrentLanguage.GetString("Chart.Enums", c.MaxLimit.ToString(), c.MaxLimit.ToString());
 
-                oddLabelNumericUpDown.Value = (decimal)(double)c.OddLabelsDistance;
-                padingNumericUpDown.Value = (decimal)(double)c.Padding;
+                oddLabelNumericUpDown.Value = (decimal)c.OddLabelsDistance;
+                padingNumericUpDown.Value = (decimal)c.Padding;
                 // Items are boxed doubles, so only an angle of exactly 0, 90, 180 or 270 is found.
                 // Any other angle gives -1, which clears the selection, and UpdateChart then
                 // leaves TextAngle unchanged.
