@@ -2,13 +2,13 @@ using System;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Navigator;
 using GarteTo.Examples.RSS.Core.UI;
-using Control = ComponentFactory.Krypton.Toolkit.KryptonForm;
+using ComponentFactory.Krypton.Toolkit;
 
 namespace GarteTo.Examples.Charts
 {
 	//Класс для построения меню о вывода браузера для примеров
 	//Он же содержит ссылки на открываемые формы
-	public partial class SampleCenter: Control
+	public partial class SampleCenter: KryptonForm
 	{
 		/// <summary>
 		/// Добавление узла в боковое меню
