@@ -144,7 +144,6 @@ namespace ShortcutHelp
 				{
 				    
 				    IWshRuntimeLibrary.WshShellClass wsh = new IWshRuntimeLibrary.WshShellClass();
-					//Bug #20826 (SB100521) (WPS&SHO)Incorrect values for TargetPath and WorkingDirectory in Start menu shortcuts 
 					IWshRuntimeLibrary.IWshShortcut shortcut;
 
 					string shortcutpatch = deshortcut + @"\Documentation.lnk";
@@ -164,14 +163,13 @@ namespace ShortcutHelp
 														
 					// targetDir must be the installation directory, since the icon is read from
 					// its Files subfolder.
-					shortcut.IconLocation=Path.Combine(targetDir, @"Files\HELP.ICO"); //Bug#22787 	(SB100624) Установка программы (ShO_HPk) - попорчена иконка ярлыка? (Win2000Server, BuildID 543Rev B). 
+					shortcut.IconLocation=Path.Combine(targetDir, @"Files\HELP.ICO");
 					
 					shortcut.Save();
 				}
-				else  // SB10823 в случае отсутвия ярлыка указывается ссылка в интернете для просмотра документации
+				else  // в случае отсутвия ярлыка указывается ссылка в интернете для просмотра документации
 				{
 					IWshRuntimeLibrary.WshShellClass wsh = new IWshRuntimeLibrary.WshShellClass();
-					//Bug #20826 (SB100521) (WPS&SHO)Incorrect values for TargetPath and WorkingDirectory in Start menu shortcuts 
 					IWshRuntimeLibrary.IWshShortcut shortcut;
 
 					string shortcutpatch = deshortcut + @"\Documentation.lnk";
@@ -182,7 +180,7 @@ namespace ShortcutHelp
 														
 					shortcut.Description="Run SharpShooter help (online)";
 														
-					shortcut.IconLocation=Path.Combine(targetDir, @"Files\HELP.ICO"); //Bug#22787 	(SB100624) Установка программы (ShO_HPk) - попорчена иконка ярлыка? (Win2000Server, BuildID 543Rev B). 
+					shortcut.IconLocation=Path.Combine(targetDir, @"Files\HELP.ICO");
 					shortcut.Save();
 				}
 			}
