@@ -100,7 +100,7 @@ namespace GarteTo.Examples.Charts
 				GetString("Reporting.CommonStrings", "Next", "Next >");
 		}
 		
-		private void Form1_Load( object sender, EventArgs e )
+		private void SampleCenter_Load( object sender, EventArgs e )
 		{
 			this.InitTree();
 		}

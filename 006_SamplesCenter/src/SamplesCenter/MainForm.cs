@@ -43,7 +43,7 @@ namespace SamplesCenter
 			InitializeComponent();
 
 			string[] texts = { "Run designer", "Language", "Close" };
-			EventHandler[] handlers = { button1_Click, languageButton_Click, closeButton_Click };
+			EventHandler[] handlers = { runDesignerButton_Click, languageButton_Click, closeButton_Click };
 			for ( int i = 0; i < handlers.Length; i++ )
 			{
 				KryptonButton button = new KryptonButton { Text = texts[i], Anchor = alvoliaLinkButton.Anchor, Bounds = new Rectangle( 412 + 100 * i, 21, 90, 33 ) };
@@ -554,7 +554,7 @@ namespace SamplesCenter
             }
 		}
 
-		private void button1_Click( object sender, EventArgs e )
+		private void runDesignerButton_Click( object sender, EventArgs e )
 		{
             // The designer form is disposed when the using block ends. Chart category types are
             // added to its toolbar so chart elements can be placed in instruments.
