@@ -1,7 +1,7 @@
 namespace SamplesCenter.Controls
 {
 	/// <summary>
-	/// 002's language dialog and description label under the names 006 uses.
+	/// The Chart Samples Center's language dialog and description label under the names this program uses.
 	/// </summary>
 	public class SelectLanguageForm : GarteTo.Examples.Charts.Controls.SelectLanguageForm { }
 
