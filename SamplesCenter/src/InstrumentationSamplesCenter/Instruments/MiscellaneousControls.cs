@@ -38,13 +38,13 @@ namespace InstrumentationSamplesCenter.Instruments
         {
             // These element names must exist in the instruments loaded from resources; a missing
             // one leaves the field null and the timer tick throws.
-            pSet1 = (widget10.Instrument as Instrument).GetByName("PictureSet1") as PictureSet;
-            pSet2 = (widget11.Instrument as Instrument).GetByName("PictureSet1") as PictureSet;
+            pSet1 = widget10.Instrument.GetByName("PictureSet1") as PictureSet;
+            pSet2 = widget11.Instrument.GetByName("PictureSet1") as PictureSet;
 
-            digit1 = (widget10.Instrument as Instrument).GetByName("Digits1") as Digits;
-            digit2 = (widget10.Instrument as Instrument).GetByName("Digits2") as Digits;
-            digit3 = (widget11.Instrument as Instrument).GetByName("Digits1") as Digits;
-            digit4 = (widget11.Instrument as Instrument).GetByName("Digits2") as Digits;
+            digit1 = widget10.Instrument.GetByName("Digits1") as Digits;
+            digit2 = widget10.Instrument.GetByName("Digits2") as Digits;
+            digit3 = widget11.Instrument.GetByName("Digits1") as Digits;
+            digit4 = widget11.Instrument.GetByName("Digits2") as Digits;
 
             linkLabel1.Tag = widget1;
             linkLabel2.Tag = widget2;

@@ -169,7 +169,7 @@ namespace SamplesCenter.Elements
         {
             // Edits the element named "Guide1" in the left widget, not the sample on the right;
             // the name must match an element in that widget's stored instrument.
-            this.propertyGrid1.SelectedObject = ((GarteTo.Instrumentation.Model.Element)(this.indicatorWidget1.Instrument)).GetByName("Guide1");
+            this.propertyGrid1.SelectedObject = this.indicatorWidget1.Instrument.GetByName("Guide1");
         }
 
         /// <summary>

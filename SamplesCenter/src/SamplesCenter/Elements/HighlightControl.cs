@@ -172,7 +172,7 @@ namespace SamplesCenter.Elements
         {
             // Edits the element named "Highlight1" in the left widget, not the dial on the right;
             // the name must match an element in that widget's stored instrument.
-            this.propertyGrid1.SelectedObject = ((GarteTo.Instrumentation.Model.Element)(this.indicatorWidget1.Instrument)).GetByName("Highlight1");
+            this.propertyGrid1.SelectedObject = this.indicatorWidget1.Instrument.GetByName("Highlight1");
         }
 
         /// <summary>
