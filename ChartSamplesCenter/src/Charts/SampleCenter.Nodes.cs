@@ -94,9 +94,9 @@ namespace GarteTo.Examples.Charts
 			LocalizeNavigator();
 
 
-			( ( ComponentFactory.Krypton.Toolkit.ButtonSpec ) tabPanel.Button.PreviousButton ).Text = Framework.Localization.Language.CurrentLanguage.
+			tabPanel.Button.PreviousButton.Text = Framework.Localization.Language.CurrentLanguage.
 				GetString("Reporting.CommonStrings", "Previous", "< Previous");
-			( ( ComponentFactory.Krypton.Toolkit.ButtonSpec ) tabPanel.Button.NextButton ).Text = Framework.Localization.Language.CurrentLanguage.
+			tabPanel.Button.NextButton.Text = Framework.Localization.Language.CurrentLanguage.
 				GetString("Reporting.CommonStrings", "Next", "Next >");
 		}
 		

@@ -47,7 +47,7 @@ namespace GarteTo.Examples.Charts.Features {
 			PropertyDescriptor category = TypeDescriptor.GetProperties(this.exampleChartViewer.Chart)["Bevel"];
 			// Bevel is reached through the Instrument cast, and both categories come from property
 			// descriptors rather than fixed strings.
-			PropertyDescriptor isImmutable = TypeDescriptor.GetProperties(((Instrument)this.exampleChartViewer.Chart).Bevel)["IsImmutable"];
+			PropertyDescriptor isImmutable = TypeDescriptor.GetProperties(this.exampleChartViewer.Chart.Bevel)["IsImmutable"];
 			e.Include =
 				(e.PropertyDescriptor.Category == category.Category || e.PropertyDescriptor.Category == isImmutable.Category)
 				&& e.PropertyDescriptor.Name != "DataContext"

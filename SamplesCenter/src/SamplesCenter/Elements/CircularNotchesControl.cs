@@ -211,7 +211,7 @@ namespace SamplesCenter.Elements
 		    // Binds the grid to the element named "CircularNotches1" in the left-hand widget's
 		    // instrument, so edits change that widget and not the sample on the right. This
 		    // handler runs from the Load event raised inside base.OnLoad.
-		    propertyGrid1.SelectedObject = ( (Element)( (Widget)indicatorWidget1 ).Instrument ).GetByName( "CircularNotches1" );
+		    propertyGrid1.SelectedObject = indicatorWidget1.Instrument.GetByName( "CircularNotches1" );
 		}
 
 		private void propertyGrid1_FilterProperty_1(object sender, SamplesCenter.Common.FilterPropertyEvantArgs e)

@@ -209,7 +209,7 @@ namespace SamplesCenter.Elements
 		    // The grid edits the element named "CustomLabels1" in indicatorWidget1, not in the
 		    // sample widget. It is chosen in the Load handler, which base.OnLoad raises before
 		    // localization.
-		    propertyGrid1.SelectedObject = ( (Element)( (Widget)indicatorWidget1 ).Instrument ).GetByName( "CustomLabels1" );
+		    propertyGrid1.SelectedObject = indicatorWidget1.Instrument.GetByName( "CustomLabels1" );
 		}
 
 		private void propertyGrid1_FilterProperty_1(object sender, SamplesCenter.Common.FilterPropertyEvantArgs e)

@@ -50,14 +50,14 @@ namespace SamplesCenter.Elements
 		{
 			base.OnLoad(e);
 			specificPropertyGrid1.SelectedObject =
-				(DigitalText)((Element)exampleTestWidget.Instrument).GetObject("DigitalText");
+				(DigitalText)exampleTestWidget.Instrument.GetObject("DigitalText");
 
 			// "as" leaves a field null if TimeWidget's instrument has no object of that name or
 			// the object is not a DigitalText. timer1_Tick writes to both fields.
 			this.digitaltext =
-			   ((Element)TimeWidget.Instrument).GetObject("dataTimeDigitalText") as DigitalText;
+			   TimeWidget.Instrument.GetObject("dataTimeDigitalText") as DigitalText;
 			this.secondDigitalText =
-				((Element)TimeWidget.Instrument).GetObject("secondDigitalText") as DigitalText;
+				TimeWidget.Instrument.GetObject("secondDigitalText") as DigitalText;
 		}
 
 		#endregion

@@ -33,7 +33,7 @@ namespace SamplesCenter.Elements
             // The element is taken from indicatorWidget1, not the sample gauge. If no element is
             // named ScaleMarks1 or it is not an Element, the cast yields null and the grid stays
             // empty.
-            propertyGrid1.SelectedObject = this.indicatorWidget1.Instrument.GetByName("ScaleMarks1") as GarteTo.Instrumentation.Model.Element;
+            propertyGrid1.SelectedObject = this.indicatorWidget1.Instrument.GetByName("ScaleMarks1");
         }
 
         protected override void OnLoad(EventArgs e)
