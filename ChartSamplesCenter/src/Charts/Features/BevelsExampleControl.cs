@@ -45,8 +45,7 @@ namespace GarteTo.Examples.Charts.Features {
 		/// </summary>
 		private void specificPropertyGrid1_FilterProperty(object sender, GarteTo.Examples.Charts.Common.FilterPropertyEvantArgs e) {
 			PropertyDescriptor category = TypeDescriptor.GetProperties(this.exampleChartViewer.Chart)["Bevel"];
-			// Bevel is reached through the Instrument cast, and both categories come from property
-			// descriptors rather than fixed strings.
+			// Both categories come from property descriptors rather than fixed strings.
 			PropertyDescriptor isImmutable = TypeDescriptor.GetProperties(this.exampleChartViewer.Chart.Bevel)["IsImmutable"];
 			e.Include =
 				(e.PropertyDescriptor.Category == category.Category || e.PropertyDescriptor.Category == isImmutable.Category)

@@ -31,8 +31,7 @@ namespace SamplesCenter.Elements
         private void ScaleLabelsControl_Load(object sender, EventArgs e)
         {
             // The element is taken from indicatorWidget1, not the sample gauge. If no element is
-            // named ScaleLabels1 or it is not an Element, the cast yields null and the grid stays
-            // empty.
+            // named ScaleLabels1, GetByName gives null and the grid stays empty.
             propertyGrid1.SelectedObject = this.indicatorWidget1.Instrument.GetByName("ScaleLabels1");
         }
 
