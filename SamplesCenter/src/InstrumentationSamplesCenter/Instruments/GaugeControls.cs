@@ -56,8 +56,7 @@ namespace InstrumentationSamplesCenter.Instruments
 				if( form.ShowDialog() == DialogResult.OK ) 
 				{
 					wgt.Instrument = form.Instrument;
-					if( wgt == widget9 )
-						digit = widget9.Instrument.GetByName("Digits1") as Digits;
+					Init();
 				}
 			}
 		}

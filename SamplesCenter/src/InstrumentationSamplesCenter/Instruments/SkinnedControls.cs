@@ -106,8 +106,7 @@ namespace InstrumentationSamplesCenter.Instruments
                 if (designerForm.ShowDialog() == DialogResult.OK)
                 {
                     instrWidget.Instrument = designerForm.Instrument;
-                    if (instrWidget == widget1)
-                        Init();
+                    Init();
                 }
             }
         }
