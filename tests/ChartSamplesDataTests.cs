@@ -38,7 +38,9 @@ namespace GarteTo.Tests
 					values.SelectedIndex = 0;
 					Assert.Equal("A=4 B=7 C=2 D=6 E=3 F=7", Args(Series1(sorting)));
 					Assert.Equal(11, Series1(Open(form, "CustomBusinessObject")).Values.Count);
-					Assert.Equal(2, Get<ChartViewer>(Open(form, "MultiDataSorcesExample"), "chartViewer1").Chart.Elements.OfType<ChartArea>().Single().Elements.OfType<Series>().Count(s => s.Values.Count == 54));
+					Chart multi = Get<ChartViewer>(Open(form, "MultiDataSorcesExample"), "chartViewer1").Chart;
+					Assert.Equal(2, multi.Elements.OfType<ChartArea>().Single().Elements.OfType<Series>().Count(s => s.Values.Count == 54));
+					Assert.Equal(-1, ((Series)multi.GetByName("Cos")).Values[0].Value, 6);
 					Assert.Equal("Design=12 Coding=55 Testing=28 Documentation=10", Args(Series1(Open(form, "NestedDataSource"))));
 					Assert.Contains(Series1(Open(form, "SystemBusinessObject")).Values, v => v.Value >= 1000);
 				}

@@ -55,6 +55,7 @@ namespace GarteTo.Tests
 				Assert.Equal(DockingType.Right, ((GarteTo.Charts.Legend)ChartOf(legend).GetByName("Legend1")).DockingType);
 				Get<ComboBox>(legend, "dockingTypeComboBox").SelectedIndex = 2;
 				Assert.Equal(DockingType.Left, ((GarteTo.Charts.Legend)ChartOf(legend).GetByName("Legend1")).DockingType);
+				Assert.Equal(DisplayingInLegendType.Values, ((Series)ChartOf(legend).GetByName("Series1")).DisplayingInLegendType);
 
 				Control labels = Open(form, "ValueLabelsExample");
 				Get<CheckBox>(labels, "formulaCheckBox").Checked = true;
@@ -122,6 +123,8 @@ namespace GarteTo.Tests
 				Control sample = Open(form, "Expression");
 				string typed = "sin(X";
 				Func<int> edit = () => Modal(Get<Button>(sample, "button1").PerformClick, f => { if (f is GarteTo.Framework.Expressions.Design.ExpressionEditorForm e) e.Expression = typed; f.DialogResult = DialogResult.OK; }).Count;
+				Assert.Equal(2, edit());
+				typed = "Z";
 				Assert.Equal(2, edit());
 				typed = "X * X";
 				Assert.Equal(1, edit());

@@ -313,7 +313,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
 			string axisName = ((!reverseAxisCheckBox.Checked)) ? "AxisX" : "AxisY";
 			Axis axis = GetAxisByName(axisName);
 			if (axis != null)
-				axis.CrossValue = new SmartValue(SmartValueKind.Numerical, trackBarY.Value);
+				axis.CrossValue = new SmartValue(SmartValueKind.Percent, trackBarY.Value);
 		}
 
 
@@ -323,7 +323,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
 			string axisName = ((!reverseAxisCheckBox.Checked)) ? "AxisY" : "AxisX";
 			Axis axis = GetAxisByName(axisName);
 			if (axis != null)
-				axis.CrossValue = new SmartValue(SmartValueKind.Numerical, trackBarX.Value);
+				axis.CrossValue = new SmartValue(SmartValueKind.Percent, trackBarX.Value);
 
 		}
 		private void invertXCheckBox_CheckedChanged(object sender, EventArgs e)

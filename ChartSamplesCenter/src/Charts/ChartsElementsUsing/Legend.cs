@@ -299,7 +299,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
             FillEnum(typeof(DockingType), dockingTypeComboBox);
             FillEnum(typeof(DockingStyle), dockingStyleComboBox);
             // The designer never sets Checked, so it starts false; setting it to true here raises
-            // CheckedChanged and pushes series names into the legend.
+            // CheckedChanged and puts the points' values into the legend.
             showValuesCheckBox.Checked = true;
             dockingTypeComboBox.SelectedIndex = Array.IndexOf(Enum.GetNames(typeof(DockingType)), DockingType.Right.ToString());
             dockingStyleComboBox.SelectedIndex = Array.IndexOf(Enum.GetNames(typeof(DockingStyle)), DockingStyle.Plain.ToString());
@@ -340,7 +340,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
         {
             // Unchecked means None, which removes the series from the legend rather than just
             // hiding their values. Only Series1 and Series2 are changed.
-            DisplayingInLegendType displayType = showValuesCheckBox.Checked ? DisplayingInLegendType.Name : DisplayingInLegendType.None;
+            DisplayingInLegendType displayType = showValuesCheckBox.Checked ? DisplayingInLegendType.Values : DisplayingInLegendType.None;
             Chart chart = chartViewer1.Chart;
             if (chart != null)
             {

@@ -156,7 +156,7 @@ namespace GarteTo.Examples.Charts.DataSources
          // to -π, 0 or π.
          for ( int i = -180; i < 360; i += 10 )
          {
-            cos.Add ( new Point ( i / 180.0 * System.Math.PI, System.Math.Sin ( i / 180.0 * System.Math.PI ) ) );
+            cos.Add ( new Point ( i / 180.0 * System.Math.PI, System.Math.Cos ( i / 180.0 * System.Math.PI ) ) );
          }
          chartViewer1.DataSources.Add ( 
             new GarteTo.Charts.Windows.Forms.ChartDataSource ( cos, "Cos" ) );
@@ -165,7 +165,7 @@ namespace GarteTo.Examples.Charts.DataSources
          // i runs from -360 to 170, again 54 points, with X from -2π to about 2.97 radians.
          for ( int i = -360; i < 180; i += 10 )
          {
-            sin.Add ( new Point ( i / 180.0 * System.Math.PI, System.Math.Cos ( i / 180.0 * System.Math.PI ) ) );
+            sin.Add ( new Point ( i / 180.0 * System.Math.PI, System.Math.Sin ( i / 180.0 * System.Math.PI ) ) );
          }
          chartViewer1.DataSources.Add ( 
             new GarteTo.Charts.Windows.Forms.ChartDataSource ( sin, "Sin" ) );

@@ -214,11 +214,10 @@ namespace GarteTo.Examples.Charts.Features
 			try
 			{
 				series.Bindings.Add(seriesBinding1);
+				seriesBinding = seriesBinding1;
 				Title title = chartViewer1.Chart.GetByName("Title1") as Title;
 				title.Text = expressionTextBox.Text;
 				this.chartViewer1.Reload();
-				// Recorded only after the add, the title update and the reload all succeed.
-				seriesBinding = seriesBinding1;
 			}
 			catch (Exception ex)
 			{
