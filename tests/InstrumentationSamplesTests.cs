@@ -89,7 +89,7 @@ namespace GarteTo.Tests
 				List<Slider> seconds = Field<List<Slider>>(Sample(samples, "CompassAndClockControls"), "sec");
 				Assert.Equal(5, seconds.Count);
 				Assert.All(seconds, s => Assert.InRange(s.Value, 0, 59));
-				Assert.Equal(now.Hour, Field<Slider>(Sample(samples, "SkinnedControls"), "hour").Value, 0);
+				Assert.InRange(Math.Abs(now.Hour + now.Minute / 60.0 - Field<Slider>(Sample(samples, "SkinnedControls"), "hour").Value), 0, 0.02);
 			}
 		}
 

@@ -91,6 +91,8 @@ namespace GarteTo.Tests
 					Assert.Equal(Get<Type>(node.Tag, "_controlType"), Hosted(form).GetType());
 					Assert.Equal(Get<string>(node.Tag, "_description"), Description(form));
 				}
+				tree.SelectedNode = tree.Nodes[1];
+				Assert.Equal("These examples demonstrate the use of various elements.", Description(form));
 				TreeNode folder = tree.Nodes[1].Nodes[0];
 				folder.Collapse();
 				Assert.Equal(2, folder.ImageIndex);

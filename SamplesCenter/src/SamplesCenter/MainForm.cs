@@ -161,7 +161,7 @@ namespace SamplesCenter
                     Language.CurrentLanguage.GetString("Instrumentation.SamplesCenter", "CompassAndClockDescription", "This example demonstrates how to create Compass and Clock instruments with the help of SharpShooter Gauges. To see and edit instrument elements, please run the instrument designer.")),
                     instrumentsNode);
             
-            AddNode( Language.CurrentLanguage.GetString("Instrumentation.SamplesCenter", "Numeric control", "NumericControl"),
+            AddNode( Language.CurrentLanguage.GetString("Instrumentation.SamplesCenter", "NumericControl", "Numeric control"),
                 new NodeTag(
                     typeof(DigitControls),
                     Language.CurrentLanguage.GetString("Instrumentation.SamplesCenter", "NumericControlDescription", "This example demonstrates how to display numeric values using SharpShooter Gauges. To see and edit instrument elements, please run the instrument designer.")),
@@ -744,12 +744,11 @@ namespace SamplesCenter
 		{
 			Control sampleControl = tag.GetControl();
 
-			// If the tag yields no control, both the previous sample and the description text stay
-			// as they were.
+			descriptionLabel.Text = tag.Description;
+
+			// If the tag yields no control, the previous sample stays as it was.
 			if ( sampleControl != null )
 			{
-                descriptionLabel.Text = tag.Description;
-
                 Cursor = Cursors.WaitCursor;
                 Cursor = Cursors.Default;
 

@@ -121,11 +121,11 @@ namespace InstrumentationSamplesCenter.Instruments
         #endregion
 
         /// <summary>
-        /// Slider values are raw clock fields, e.g. 14:05:09 sets 14, 5 and 9.
+        /// The hour hand moves between the marks, e.g. 14:30:09 sets 14.5, 30 and 9.
         /// </summary>
         private void SetTime(DateTime dateTime)
         {
-            hour.Value = dateTime.Hour;
+            hour.Value = dateTime.Hour + dateTime.Minute / 60.0f;
             min.Value = dateTime.Minute;
             sec.Value = dateTime.Second;
         }
