@@ -942,7 +942,6 @@ namespace GarteTo.Examples.Charts
                     stackedBarRoot, Language.CurrentLanguage.GetString("Chart.SamplesCenter","StackedBarSparkleBlueDescription", "This example demonstrates StackedBar chart in SparkleBlue style"), true);
             AddNode(Language.CurrentLanguage.GetString("Chart.SamplesCenter","SparkleGreen", "SparkleGreen"), typeof(GarteTo.Examples.ChartTypes.StackedBar.SparkleGreen),
                     stackedBarRoot, Language.CurrentLanguage.GetString("Chart.SamplesCenter","StackedBarSparkleGreenDescription", "This example demonstrates StackedBar chart in SparkleGreen style"), true);
-            // Unlike its siblings, this call passes no English description text alongside the key.
             AddNode(Language.CurrentLanguage.GetString("Chart.SamplesCenter","SparklePurple", "SparklePurple"), typeof(GarteTo.Examples.ChartTypes.StackedBar.SparklePurple),
                     stackedBarRoot, Language.CurrentLanguage.GetString("Chart.SamplesCenter","StackedBarSparklePurpleDescription", "This example demonstrates StackedBar chart in SparklePurple style"), true);
 
